@@ -1,0 +1,18 @@
+// Runs one short example per part against the running stand-in: Example.exe <part> ...
+using System;
+
+namespace Example
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                default:
+                    Console.Error.WriteLine("Usage: Example.exe <part> ...");
+                    return 2;
+            }
+        }
+    }
+}
