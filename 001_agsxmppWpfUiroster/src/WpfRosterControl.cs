@@ -366,6 +366,23 @@ namespace agsxmppWpfUi.roster
 
         public void RenameGroup(String newName, String oldname)
         {
+            // Every item of the old group moves to the new name, and the new name takes the old
+            // one's place in groups (once only), so the Move to submenu follows.
+            for (int i = 0; i < _list.Count; i++)
+            {
+                if (_list[i].GroupName == oldname)
+                {
+                    _list[i].GroupName = newName;
+                }
+            }
+            groups.Remove(oldname);
+            if (!groups.Contains(newName))
+            {
+                groups.Add(newName);
+            }
+
+            CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(tvMain.ItemsSource);
+            view.Refresh();
         }
 
         public MyRosterItem GetRosterItem(Jid jid)
