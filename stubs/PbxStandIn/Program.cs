@@ -19,6 +19,9 @@ namespace PbxStandIn
             {
                 switch (args[i])
                 {
+                    case "monitor":
+                        started.Add(new CallMonitor((JObject)seed["monitor"], Convert.ToInt32(args[++i])));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;
