@@ -11,6 +11,8 @@ namespace Example
             {
                 case "handset":
                     return Handset.Run(args);
+                case "soap":
+                    return Soap.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

@@ -19,6 +19,9 @@ namespace PbxStandIn
             {
                 switch (args[i])
                 {
+                    case "soap":
+                        started.Add(new SoapServer(int.Parse(args[++i]), (JObject)seed["soap"]));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;
