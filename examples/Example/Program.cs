@@ -13,6 +13,8 @@ namespace Example
                     return Handset.Run(args);
                 case "monitor":
                     return RentaTiaExample.Run(args);
+                case "soap":
+                    return Soap.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

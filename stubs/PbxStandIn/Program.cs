@@ -22,6 +22,9 @@ namespace PbxStandIn
                     case "monitor":
                         started.Add(new CallMonitor((JObject)seed["monitor"], Convert.ToInt32(args[++i])));
                         break;
+                    case "soap":
+                        started.Add(new SoapServer(int.Parse(args[++i]), (JObject)seed["soap"]));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;
