@@ -11,6 +11,8 @@ namespace Example
             {
                 case "handset":
                     return Handset.Run(args);
+                case "pbx":
+                    return Pbx.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

@@ -19,6 +19,11 @@ namespace PbxStandIn
             {
                 switch (args[i])
                 {
+                    case "pbx":
+                        Pbx pbx = new Pbx((JObject)seed["pbx"]);
+                        started.Add(new PbxJson(pbx, 443));
+                        started.AddRange(PbxThrift.Start(pbx));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;

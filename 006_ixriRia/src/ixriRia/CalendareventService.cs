@@ -75,8 +75,9 @@ namespace ixriRia
         }
 
         /// <summary>
-        /// The reply's data is keyed by integer, each key holding a list of events, hence the
-        /// dictionary type.
+        /// The reply's data is an object keyed by integer, each key holding a list of events, hence
+        /// the dictionary type. It is read as it stands; a reply without such an object goes to
+        /// getJsonData, which throws its msg.
         /// </summary>
         public Dictionary<int, List<TCalendarevent>> read_by_user(string token, string user_id, string page = "1", string limit = "200", string start = "0")
         {
@@ -91,7 +92,7 @@ namespace ixriRia
             try
             {
                 string responseFromServer = Request.CallWebMethod(url, parameters);
-                string responsePartial = Request.getJsonData(responseFromServer);
+                string responsePartial = JObject.Parse(responseFromServer)["data"] is JObject data ? data.ToString() : Request.getJsonData(responseFromServer);
                 TCalendarevent obj = new TCalendarevent();
                 responsePartial = Request.sanitize_response(responsePartial, obj);
                 Dictionary<int, List<TCalendarevent>> result = JsonConvert.DeserializeObject<Dictionary<int, List<TCalendarevent>>>(responsePartial);

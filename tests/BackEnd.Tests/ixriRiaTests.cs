@@ -1,0 +1,279 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using ixriRia;
+using Newtonsoft.Json.Linq;
+using PbxStandIn;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    // The one in-process PBX stand-in on its fixed ports (HTTPS-JSON 443, Thrift 9005 and 9007) that every 006
+    // test class joins with [Collection("pbx")]; the tests, being the calling program, accept its certificate.
+    public sealed class PbxFixture : IDisposable
+    {
+        public readonly Pbx Pbx = new Pbx((JObject)Program.LoadSeed()["pbx"]);
+        private readonly List<IDisposable> started = new List<IDisposable>();
+
+        public PbxFixture()
+        {
+            ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => true;
+            started.Add(new PbxJson(Pbx, 443));
+            started.AddRange(PbxThrift.Start(Pbx));
+        }
+
+        public void Dispose()
+        {
+            started.ForEach(s => s.Dispose());
+        }
+    }
+
+    [CollectionDefinition("pbx")]
+    public class PbxCollection : ICollectionFixture<PbxFixture>
+    {
+    }
+
+    // 006: the HTTPS-JSON and Thrift wrappers against the stand-in seeded from seed.json ("pbx": alice is user 1,
+    // bob user 2).
+    [Collection("pbx")]
+    public class ixriRiaTests
+    {
+        private const string Host = "127.0.0.1", Alice = "alice-token", Bob = "bob-token";
+
+        private static Exception Refusal(Action call)
+        {
+            return Assert.Throws<Exception>(() => call());
+        }
+
+        [Fact]
+        public void UsersReadPagedWithNullRoleAsZero()
+        {
+            List<TUser> users = new UserService(Host).read(Alice, "1", "2", "1");
+            Assert.Equal(new[] { "bob", "carol" }, users.Select(u => u.Username));
+            Assert.Equal(0, users[0].Role_id);
+        }
+
+        [Fact]
+        public void UsersUnprivilegedReadByQuery()
+        {
+            Assert.Equal("carol", Assert.Single(new UserService(Host).unprivileged_read(Alice, "clark")).Username);
+        }
+
+        [Fact]
+        public void MyExtensionsAndAvatarRoles()
+        {
+            Assert.Equal("202", Assert.Single(new UserService(Host).read_myextensions(Bob)).Name);
+            Assert.Equal(new[] { "operator", "agent" }, new UserService(Host).get_avatar_roles(Alice).Select(r => r.Name));
+        }
+
+        [Fact]
+        public void ExtensionsByUserAndByQuery()
+        {
+            Assert.Equal("202", Assert.Single(new ExtensionService(Host).read(Alice, "2")).Name);
+            Assert.Equal(0, Assert.Single(new ExtensionService(Host).unprivileged_read(Alice, null, "299")).User_id);
+        }
+
+        [Fact]
+        public void ExtensionLogInAndOut()
+        {
+            ExtensionService extensions = new ExtensionService(Host);
+            extensions.authenticate(Bob, "299");
+            Assert.Contains(new UserService(Host).read_myextensions(Bob), x => x.Name == "299");
+            Assert.Equal("extension in use", Refusal(() => extensions.authenticate(Alice, "299")).Message);
+            extensions.deauthenticate(Bob, "299");
+            Assert.Equal("not logged in to this extension", Refusal(() => extensions.deauthenticate(Bob, "299")).Message);
+        }
+
+        [Fact]
+        public void PhonebookSearchOverJson()
+        {
+            PhonebookService phonebook = new PhonebookService(Host);
+            Assert.Equal("Erin", Assert.Single(phonebook.get_contact(Alice, 1, "ellis", "1", "suppliers", 0, null)).GivenName);
+            Assert.Single(phonebook.get_contact(Alice, 1, "", "1", "", 0, null, "1", "1", "1"));
+        }
+
+        [Fact]
+        public void PhonebookSearchOverThrift()
+        {
+            PhonebookService phonebook = new PhonebookService(Host, true);
+            Assert.Single(phonebook.get_contact(Alice, 1, "", "1", "", 1, null));
+            Contact dave = Assert.Single(phonebook.get_contact_t(Alice, 1, "dunn", "1", "", 0, new List<string> { "dn", "mail" }));
+            Assert.Equal(new[] { "cn=Dave Dunn,ou=1", null, "dave@dunn.example" }, new[] { dave.Dn, dave.GivenName, dave.Mail.Single() });
+        }
+
+        [Fact]
+        public void ContactCreatedWithNumbersThenDeleted()
+        {
+            PhonebookService phonebook = new PhonebookService(Host);
+            Contact fay = new Contact { GivenName = "Fay", Sn = "Ford", Mail = new List<string> { "fay@ford.example" } };
+            Assert.True(phonebook.create_contact(Alice, fay, new List<Contactnumber> { new Contactnumber { TelephoneNumber = "0301", Vsnumdesc = "desk" } }, 1, 1));
+            Assert.False(phonebook.create_contact(Alice, fay, new List<Contactnumber>(), 1, 1));
+            Assert.Equal("desk", Assert.Single(phonebook.get_contact_numbers(Alice, "cn=Fay Ford,ou=1", "1")).Vsnumdesc);
+            Assert.True(phonebook.delete_contact(Alice, "cn=Fay Ford,ou=1", "1"));
+            Assert.Empty(phonebook.get_contact_numbers(Alice, "cn=Fay Ford,ou=1", "1"));
+            Assert.False(phonebook.delete_contact(Alice, "cn=Fay Ford,ou=1", "1"));
+        }
+
+        // Every non-empty field of a Contactnumber is one number of its type; the phone fields go as arrays for
+        // more than one Contactnumber but bare for one, so one Contactnumber with two types is not valid JSON.
+        [Fact]
+        public void ContactPhoneTypes()
+        {
+            PhonebookService phonebook = new PhonebookService(Host);
+            Contact gil = new Contact { Dn = "cn=gil,ou=1" };
+            Assert.True(phonebook.create_contact(Alice, gil, new List<Contactnumber> { new Contactnumber { FacsimileTelephoneNumber = "0302", Mobile = "0603" },
+                new Contactnumber { HomePhone = "0304" } }, 1, 1));
+            List<Contactnumber> numbers = phonebook.get_contact_numbers(Alice, "cn=gil,ou=1", "1");
+            Assert.Equal(new[] { "0302", null, null }, numbers.Select(n => n.FacsimileTelephoneNumber));
+            Assert.Equal(new[] { null, "0603", null }, numbers.Select(n => n.Mobile));
+            Assert.Equal("0304", numbers[2].HomePhone);
+            Assert.True(phonebook.delete_contact(Alice, "cn=gil,ou=1", "1"));
+            Assert.False(phonebook.create_contact(Alice, new Contact { Dn = "cn=hal,ou=1" }, new List<Contactnumber> { new Contactnumber { TelephoneNumber = "1", Mobile = "2" } }, 1, 1));
+        }
+
+        [Fact]
+        public void CalendarsOfUser()
+        {
+            Assert.Equal("Bob", Assert.Single(new CalendarService(Host).read_by_user(Alice, "2")).Name);
+        }
+
+        [Fact]
+        public void ConferenceBookedReadByCalendarAndCancelled()
+        {
+            CalendareventService events = new CalendareventService(Host);
+            TCalendarevent booked = Assert.Single(events.create_booking_conference(Alice, new TCalendarevent { Calendar_id = 1, Title = "Review", Duration = 60 },
+                new List<TAttendee> { new TAttendee { Fullname = "Fay Ford", Email = "fay@ford.example" } }));
+            Assert.Equal("Review", Assert.Single(events.read_by_user(Alice, "1")[1]).Title);
+            Assert.Equal(0, Assert.Single(events.read_by_user(Alice, "2")[2]).Duration);
+            Assert.True(events.destroy_booking_conference(Alice, booked));
+            Assert.False(events.destroy_booking_conference(Alice, booked));
+            Assert.Equal("no such calendar", Refusal(() => events.create_booking_conference(Alice, new TCalendarevent { Calendar_id = 9 }, new List<TAttendee>())).Message);
+        }
+
+        [Fact]
+        public void ConferenceRooms()
+        {
+            Assert.Equal(new[] { "800", "801" }, new ConferenceService(Host).read(Alice).Select(c => c.Number));
+        }
+
+        [Fact]
+        public void ClickAndDialPlacesACall()
+        {
+            Assert.True(new DialerService(Host).click_and_dial(Bob, "+3130555"));
+            Assert.Contains(new CdrService(Host).read(Bob), c => c.Destination_number == "+3130555" && c.User_name == "bob");
+            Assert.False(new DialerService(Host).click_and_dial(Bob, ""));
+        }
+
+        [Fact]
+        public void PresenceReadAndUpdated()
+        {
+            PresenceService presence = new PresenceService(Host);
+            Assert.Equal("available", presence.get_presence_info_for_domain(Alice).First(p => p.Username == "alice").Status);
+            TApplicense updated = Assert.Single(presence.update(Alice, "crm", "2", "app-token"));
+            Assert.Equal(new object[] { 2L, "crm", "app-token" }, new object[] { updated.Id, updated.Application, updated.Token });
+        }
+
+        [Fact]
+        public void QueuesAndAgents()
+        {
+            QueueService queues = new QueueService(Host);
+            Assert.Equal(new[] { "Support", "Sales" }, queues.read(Alice).Select(q => q.Name));
+            Assert.True(queues.add_agent_by_user(Alice, 2).success);
+            Assert.Equal("already an agent of this queue", queues.add_agent_by_user(Alice, 2).message);
+            Assert.Equal(1, Assert.Single(queues.get_agents(Alice, "2")).User_id);
+            Assert.True(queues.del_agent_by_user(Alice, 2).success);
+            Assert.False(queues.del_agent_by_user(Alice, 2).success);
+        }
+
+        [Fact]
+        public void CdrsPagedAndByUuid()
+        {
+            Assert.Equal("0f1e2d3c-0001", Assert.Single(new CdrService(Host).read(Alice, "0", "1")).Uuid);
+            Assert.Equal("bob", Assert.Single(new CdrService(Host).readByUUID(Alice, "0f1e2d3c-0002")).User_name);
+        }
+
+        [Fact]
+        public void LatestCallsNewestFirst()
+        {
+            Assert.Equal(new[] { 2, 1 }, new ReportService(Host).read_latest(Alice).Select(i => i.Id));
+        }
+
+        [Fact]
+        public void FaxesByDirectionAndQuery()
+        {
+            ReportService reports = new ReportService(Host);
+            Assert.Equal(new[] { 2, 1 }, reports.get_personal_fdrlist(Alice).Select(f => f.Id));
+            Assert.Equal(1, Assert.Single(reports.get_personal_fdrlist(Alice, "inbound")).Id);
+            Assert.Equal(2, Assert.Single(reports.get_personal_fdrlist(Alice, "all", "0202222222")).Id);
+            Assert.Empty(reports.get_personal_fdrlist(Bob));
+        }
+
+        [Fact]
+        public void UserFaxDocumentOrPreview()
+        {
+            ReportService reports = new ReportService(Host);
+            Assert.Equal("JVBERi0xLjQKJSBmYXggMgo=", reports.getUserFax(Alice, "2"));
+            Assert.Equal("iVBORw0KGgo=", reports.getUserFax(Alice, "2", true));
+            Assert.Equal("", reports.getUserFax(Bob, "2"));
+        }
+
+        [Fact]
+        public void FaxNumbersOverJson()
+        {
+            Assert.Equal(new[] { "0209990001", "0209990002" }, new FaxnumberService(Host).get_numbers_for_user(Alice).Select(n => n.Number));
+        }
+
+        // Over Thrift the numbers come as a map (keyed by the count of matches); the wrapper returns its last list.
+        [Fact]
+        public void FaxNumbersOverThriftFlattened()
+        {
+            FaxnumberService faxnumbers = new FaxnumberService(Host, "thrift");
+            Assert.Equal("0209990002", Assert.Single(faxnumbers.get_numbers_for_user(Alice, new ORMFilter { Start = 1, Limit = 1 })).Number);
+            Assert.Equal(2, faxnumbers.getClient().get_numbers_for_user(Alice, new ORMFilter()).Single().Key);
+        }
+
+        [Fact]
+        public void WrongTokenRefused()
+        {
+            Assert.Equal("invalid token", Refusal(() => new UserService(Host).read("nobody")).Message);
+            Assert.Equal("invalid token", Refusal(() => new ExtensionService(Host).authenticate("nobody", "299")).Message);
+            Assert.Equal("invalid token", Refusal(() => new PhonebookService(Host, true).get_contact("nobody", 1, "", "1", "", 0, null)).Message);
+            Assert.False(new PhonebookService(Host).delete_contact("nobody", "cn=Dave Dunn,ou=1", "1"));
+            Assert.Equal("invalid token", new QueueService(Host).add_agent_by_user("nobody", 1).message);
+        }
+
+        [Fact]
+        public void ApplicationLicenceRefused()
+        {
+            ApplicenseService licences = new ApplicenseService(Host);
+            Assert.Equal("application licences are not granted", Refusal(() => licences.create(Alice, "crm")).Message);
+            Assert.Equal("application licences are not granted", Refusal(() => licences.update(Alice, "crm", "1", "key")).Message);
+            licences.destroy(Alice, "crm", "1", "key");
+        }
+
+        // Only "name": null with one space, for int and bool properties, becomes 0.
+        [Fact]
+        public void SanitizeResponseZeroesNullNumbers()
+        {
+            Assert.Equal("{\"id\": 0, \"name\": null, \"user_id\":null}", Request.sanitize_response("{\"id\": null, \"name\": null, \"user_id\":null}", new TExtension()));
+        }
+
+        [Fact]
+        public void JsonDataNeedsADataArray()
+        {
+            Assert.Equal("[]", Request.getJsonData("{\"data\":[],\"msg\":\"m\"}"));
+            Assert.Equal("no data", Assert.Throws<Exception>(() => Request.getJsonData("{\"msg\":\"no data\"}")).Message);
+            Assert.Throws<Exception>(() => Request.getJsonData("{\"data\":{}}"));
+        }
+
+        [Fact]
+        public void GenericResponseNeedsSuccessAndScalars()
+        {
+            GenericResponse reply = Request.getGenericResponse("{\"success\":false,\"msg\":\"m\",\"data\":\"d\",\"error\":\"e\"}");
+            Assert.Equal(new object[] { false, "m", "d", "e" }, new object[] { reply.success, reply.message, reply.data, reply.error });
+            Assert.Throws<Exception>(() => Request.getGenericResponse("{\"msg\":\"m\"}"));
+            Assert.Throws<Exception>(() => Request.getGenericResponse("{\"success\":true,\"data\":[1]}"));
+        }
+    }
+}
