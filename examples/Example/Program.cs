@@ -15,6 +15,8 @@ namespace Example
                     return RentaTiaExample.Run(args);
                 case "soap":
                     return Soap.Run(args);
+                case "pbx":
+                    return Pbx.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

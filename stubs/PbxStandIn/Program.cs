@@ -25,6 +25,11 @@ namespace PbxStandIn
                     case "soap":
                         started.Add(new SoapServer(int.Parse(args[++i]), (JObject)seed["soap"]));
                         break;
+                    case "pbx":
+                        Pbx pbx = new Pbx((JObject)seed["pbx"]);
+                        started.Add(new PbxJson(pbx, 443));
+                        started.AddRange(PbxThrift.Start(pbx));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;
