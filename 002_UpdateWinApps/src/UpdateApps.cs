@@ -15,9 +15,30 @@ namespace UpdateWinApps
     {
         private string _setupPath = "";
 
+        private string _urlPackages = "https://update.lanvavo.example/packages.php";
+        public string UrlPackages
+        {
+            get { return _urlPackages; }
+            set { _urlPackages = value; }
+        }
+
+        private string _urlUpdates = "http://yum.lanvavo.example/orchestra-addons/WindowsApplications/updates.xml";
+        public string UrlUpdates
+        {
+            get { return _urlUpdates; }
+            set { _urlUpdates = value; }
+        }
+
+        private string _urlPluginUpdate = "http://192.168.3.63/pluginupdate.php";
+        public string UrlPluginUpdate
+        {
+            get { return _urlPluginUpdate; }
+            set { _urlPluginUpdate = value; }
+        }
+
         public Apps getInfoApps(string pbxVersion, string licenseCode, string arch, string os)
         {
-            string _url = "https://update.lanvavo.example/packages.php";
+            string _url = UrlPackages;
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_url);
@@ -46,6 +67,7 @@ namespace UpdateWinApps
                 StreamReader reader = new StreamReader(stream);
 
                 string _json = reader.ReadToEnd();
+                reader.Close();
                 if (!_json.Contains("error") && !_json.Contains("[]"))
                 {
                     JavaScriptSerializer ser = new JavaScriptSerializer();
@@ -65,7 +87,7 @@ namespace UpdateWinApps
 
         public Apps getInfoAppsNew(string orchestraType, string orchestraVersion, string arch, string os)
         {
-            string _url = "http://yum.lanvavo.example/orchestra-addons/WindowsApplications/updates.xml";
+            string _url = UrlUpdates;
             Apps installedApps = new Apps();
             string _xmlnode = "pbx/ng/apps/app";
             if (orchestraType.Equals("ng"))
@@ -251,7 +273,7 @@ namespace UpdateWinApps
         {
             string basePath = Path.GetFullPath(folder + "\\");
             if (!basePath.EndsWith("\\")) basePath += "\\";
-            return Path.GetFullPath(path).StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
+            return Path.GetFullPath(path).StartsWith(Path.GetFullPath(basePath), StringComparison.OrdinalIgnoreCase);
         }
 
 
@@ -368,7 +390,7 @@ namespace UpdateWinApps
 
         public Apps getInfoAppsTest(string pbxVersion, string licenseCode)
         {
-            string _url = "http://192.168.3.63/pluginupdate.php";
+            string _url = UrlPluginUpdate;
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_url);
@@ -388,6 +410,7 @@ namespace UpdateWinApps
                 StreamReader reader = new StreamReader(stream);
 
                 string _json = reader.ReadToEnd();
+                reader.Close();
                 JavaScriptSerializer ser = new JavaScriptSerializer();
                 Apps info = ser.Deserialize<Apps>(_json);
                 return info;

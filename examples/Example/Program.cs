@@ -9,6 +9,8 @@ namespace Example
         {
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "updates":
+                    return Updates.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

@@ -19,6 +19,9 @@ namespace PbxStandIn
             {
                 switch (args[i])
                 {
+                    case "updates":
+                        started.Add(new Updates(seed, int.Parse(args[++i])));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;
