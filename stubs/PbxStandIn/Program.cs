@@ -30,6 +30,9 @@ namespace PbxStandIn
                         started.Add(new PbxJson(pbx, 443));
                         started.AddRange(PbxThrift.Start(pbx));
                         break;
+                    case "updates":
+                        started.Add(new Updates(seed, int.Parse(args[++i])));
+                        break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);
                         return 2;
