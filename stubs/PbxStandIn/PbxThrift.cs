@@ -96,16 +96,8 @@ namespace PbxStandIn
                     r.Serr = new ServerError { Msg = "invalid token" };
                     return;
                 }
-                ORMFilter f = a.Filter ?? new ORMFilter();
-                Dictionary<string, string> sent = new Dictionary<string, string> { ["user_id"] = (string)user["id"], ["query"] = f.Query,
-                    ["start"] = f.Start.ToString(), ["limit"] = f.Limit.ToString() };
-                if (!string.IsNullOrEmpty(f.Sort))
-                {
-                    sent["sort"] = f.Sort;
-                    sent["dir"] = f.Dir;
-                }
                 int total;
-                List<TFaxnumber> page = pbx.Select("faxnumbers", sent, out total).Select(n => n.ToObject<TFaxnumber>()).ToList();
+                List<TFaxnumber> page = pbx.Select("faxnumbers", PbxService.Sent(a.Filter, "user_id", user["id"]), out total).Select(n => n.ToObject<TFaxnumber>()).ToList();
                 r.Success = new Dictionary<int, List<TFaxnumber>> { [total] = page };
             });
             return new List<IDisposable> { new ThriftServer(9005, phonebook), new ThriftServer(9007, faxnumbers) };

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // The one in-process PBX stand-in on its fixed ports (HTTPS-JSON 443, Thrift 9005 and 9007) that every 006
+    // The one in-process PBX stand-in on its fixed ports (HTTPS-JSON 443, Thrift 9005, 9007, 9011-9014) that every 006
     // test class joins with [Collection("pbx")]; the tests, being the calling program, accept its certificate.
     public sealed class PbxFixture : IDisposable
     {
@@ -21,6 +21,7 @@ namespace BackEnd.Tests
             ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => true;
             started.Add(new PbxJson(Pbx, 443));
             started.AddRange(PbxThrift.Start(Pbx));
+            started.AddRange(PbxService.Start(Pbx));
         }
 
         public void Dispose()
@@ -276,4 +277,115 @@ namespace BackEnd.Tests
             Assert.Throws<Exception>(() => Request.getGenericResponse("{\"success\":true,\"data\":[1]}"));
         }
     }
+
+    #region 006 part 5: the four generated Thrift services through their own Clients (stand-in ports 9011-9014)
+    [Collection("pbx")]
+    public class ixriRiaThriftTests
+    {
+        private const string Alice = "alice-token";
+
+        // The protocol a calling program opens for a generated client.
+        private static Thrift.Protocol.TBinaryProtocol Open(int port)
+        {
+            Thrift.Transport.TFramedTransport transport = new Thrift.Transport.TFramedTransport(new Thrift.Transport.TSocket("127.0.0.1", port));
+            transport.Open();
+            return new Thrift.Protocol.TBinaryProtocol(transport);
+        }
+
+        [Fact]
+        public void PhonebookContactAddedReadRemoved()
+        {
+            phonebookService.Client phonebook = new phonebookService.Client(Open(9011));
+            Assert.Equal("cn=Ivy Irons,ou=7", phonebook.addcontact(1, 7, new Contact { GivenName = "Ivy", Sn = "Irons" },
+                new List<Contactnumber> { new Contactnumber { TelephoneNumber = "0401", Vsnumdesc = "desk" } }, "1", "alice", "", false));
+            Resultcontact ivy = Assert.Single(phonebook.read(false, "irons", 1));
+            Assert.Equal(new[] { "Ivy", "desk" }, new[] { ivy.Contact.GivenName, ivy.Numbers.Single().Vsnumdesc });
+            Assert.Equal("cn=Ivy Irons,ou=7", phonebook.removecontact(1, 7, "cn=Ivy Irons,ou=7"));
+            Assert.Empty(phonebook.read(false, "irons", 1));
+            Assert.Equal("no such contact", Assert.Throws<ServerError>(() => phonebook.removecontact(1, 7, "cn=Ivy Irons,ou=7")).Msg);
+        }
+
+        // The first call of a job leaves it waiting, the next one with its id empties the phonebook; a phonebook
+        // without contacts fails the job.
+        [Fact]
+        public void PhonebookLongRemoveWaitsThenEmpties()
+        {
+            phonebookService.Client phonebook = new phonebookService.Client(Open(9011));
+            phonebook.addcontact(1, 8, new Contact { Dn = "cn=jo,ou=8" }, null, "1", null, null, false);
+            Assert.Throws<LongJobWaiting>(() => phonebook.long_remove_all_contact("job-8", 1, 8));
+            phonebook.long_remove_all_contact("job-8", 1, 8);
+            Assert.Equal("no contacts in phonebook 8", Assert.Throws<LongJobError>(() => phonebook.long_remove_all_contact("job-9", 1, 8)).Msg);
+        }
+
+        [Fact]
+        public void CalendarSavedReadDestroyed()
+        {
+            calendarService.Client calendars = new calendarService.Client(Open(9012));
+            TCalendar work = Assert.Single(calendars.save(Alice, new List<TCalendar> { new TCalendar { Name = "Work" } }));
+            Assert.Equal(1, work.User_id);
+            Assert.Equal(work.Id, Assert.Single(calendars.read(Alice, new ORMFilter { Query = "work" })[1]).Id);
+            calendars.destroy(Alice, new List<TCalendar> { work });
+            Assert.Equal("no such record", Assert.Throws<ServerError>(() => calendars.destroy(Alice, new List<TCalendar> { work })).Msg);
+            Assert.Equal("invalid token", Assert.Throws<ServerError>(() => calendars.readAll("nobody", null)).Msg);
+        }
+
+        // Agents join by user and by group at the end, move up, and are offered in order, one at a time unless the
+        // queue rings all, not while on an answered call.
+        [Fact]
+        public void QueueAgentsOffered()
+        {
+            queueService.Client queues = new queueService.Client(Open(9013));
+            int queue = Assert.Single(queues.save(new List<TQueue> { new TQueue { Name = "Desk", Strategy = "ringall" } }, 1)).Id;
+            queues.add_all_users(1, queue, new ORMFilter { Query = "bob" });
+            queues.add_all_groups(1, queue, new ORMFilter { Query = "helpdesk" });
+            queues.set_agent_position(1, queue, new TAgent { User_id = 3 }, "up");
+            queues.update_answered_agent(queue, new TOfferedAgent { User_id = 2 }, null);
+            Assert.Equal(new[] { "3:", "1:201" }, queues.get_queue_agents(queue, null, null, null).Select(a => a.User_id + ":" + a.Extension));
+            Assert.Equal(3, Assert.Single(queues.get_queue_agents(queue, null, "linear", null)).User_id);
+            queues.destroy(new List<TQueue> { new TQueue { Id = queue } });
+            Assert.Equal("no such queue", Assert.Throws<ServerError>(() => queues.add_all_users(1, queue, null)).Msg);
+        }
+
+        [Fact]
+        public void QueueCallPositions()
+        {
+            queueService.Client queues = new queueService.Client(Open(9013));
+            TQueuecall first = queues.save_queuecall(new TQueuecall { Queue_id = 2, Uuid = "q-1" }).Single();
+            queues.save_queuecall(new TQueuecall { Queue_id = 2, Uuid = "q-2" });
+            Assert.Equal(2, queues.get_position(2, new TQueuecall { Uuid = "q-2" }));
+            queues.destroy_queuecall(first);
+            Assert.Equal(1, queues.get_position(2, new TQueuecall { Uuid = "q-2" }));
+        }
+
+        [Fact]
+        public void UserCallForwardApplied()
+        {
+            userService.Client users = new userService.Client(Open(9014));
+            List<TCallforward> saved = users.save_callforward(Alice, new List<TCallforward> { new TCallforward { Type = "busy", Number = "08", Enabled = true },
+                new TCallforward { Type = "always", Number = "09" } });
+            users.apply_callforward(Alice, saved[1].Id, 1);
+            Assert.Equal(new[] { false, true }, users.read_callforward(Alice, null, "user", 1).Single().Value.Select(f => f.Enabled));
+            users.destroy_callforward(Alice, saved);
+            Assert.Empty(users.read_callforward(Alice, null, "user", 1).Single().Value);
+        }
+
+        // A call the service lacks is answered with a TApplicationException, and the connection serves on.
+        [Fact]
+        public void UnknownMethodAnswered()
+        {
+            Thrift.Protocol.TBinaryProtocol protocol = Open(9011);
+            Assert.Equal("Invalid method name: 'dialer'", Assert.Throws<Thrift.TApplicationException>(() => new userService.Client(protocol).dialer(Alice)).Message);
+            Assert.Equal("Dave", new phonebookService.Client(protocol).read(false, "dunn", 1).Single().Contact.GivenName);
+        }
+
+        // Users read as calendars: id and user_id (the domain) kept, role_id (not the string name) and the other
+        // fields skipped.
+        [Fact]
+        public void UnknownFieldsSkipped()
+        {
+            List<TCalendar> read = new calendarService.Client(Open(9014)).read(Alice, new ORMFilter { Limit = 2 }).Single().Value;
+            Assert.Equal(new[] { "1:1:", "2:1:" }, read.Select(c => c.Id + ":" + c.User_id + ":" + c.Name));
+        }
+    }
+    #endregion
 }
