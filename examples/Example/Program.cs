@@ -19,6 +19,8 @@ namespace Example
                     return Pbx.Run(args);
                 case "updates":
                     return Updates.Run(args);
+                case "thrift":
+                    return ThriftServices.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;
