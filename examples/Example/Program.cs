@@ -17,6 +17,8 @@ namespace Example
                     return Soap.Run(args);
                 case "pbx":
                     return Pbx.Run(args);
+                case "events":
+                    return Events.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

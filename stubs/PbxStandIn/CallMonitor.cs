@@ -48,7 +48,7 @@ namespace PbxStandIn
             extensions = (JArray)seed["extensions"];
             listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
-            new Thread(Accept) { IsBackground = true }.Start();
+            new Thread(() => Accept(listener, Serve)) { IsBackground = true }.Start();
         }
 
         public int Port
@@ -64,14 +64,15 @@ namespace PbxStandIn
                     s.Stream.Close();
         }
 
-        void Accept()
+        // Serves each connection on its own thread until the listener stops.
+        internal static void Accept(TcpListener listener, Action<TcpClient> serve)
         {
             try
             {
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                    new Thread(() => serve(client)) { IsBackground = true }.Start();
                 }
             }
             catch (SocketException) { }

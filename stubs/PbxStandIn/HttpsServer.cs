@@ -114,7 +114,7 @@ namespace PbxStandIn
             stream.Flush();
         }
 
-        private static string ReadLine(Stream stream)
+        internal static string ReadLine(Stream stream)
         {
             StringBuilder line = new StringBuilder();
             for (int b = stream.ReadByte(); b != '\n'; b = stream.ReadByte())

@@ -16,6 +16,10 @@ namespace PbxStandIn
         private readonly Dictionary<string, List<JObject>> tables = new Dictionary<string, List<JObject>>();
         private readonly JObject tokens;
 
+        // Raised under the tables' lock, so that changes go out in their order, with a copy of each record added or
+        // changed (false) or removed (true).
+        public event Action<string, JObject, bool> Changed;
+
         public Pbx(JObject seed)
         {
             tokens = (JObject)seed["tokens"];
@@ -63,7 +67,7 @@ namespace PbxStandIn
                 record = (JObject)record.DeepClone();
                 record["id"] = Rows(table).Select(r => (int?)r["id"] ?? 0).DefaultIfEmpty().Max() + 1;
                 Rows(table).Add(record);
-                return (JObject)record.DeepClone();
+                return Raise(table, record, false);
             }
         }
 
@@ -77,7 +81,7 @@ namespace PbxStandIn
                     return null;
                 foreach (JProperty field in fields.Properties())
                     row[field.Name] = field.Value.DeepClone();
-                return (JObject)row.DeepClone();
+                return Raise(table, row, false);
             }
         }
 
@@ -85,7 +89,18 @@ namespace PbxStandIn
         public int Remove(string table, IDictionary<string, string> sent)
         {
             lock (tables)
-                return Rows(table).RemoveAll(r => Matches(r, sent));
+            {
+                List<JObject> gone = Rows(table).Where(r => Matches(r, sent)).ToList();
+                Rows(table).RemoveAll(gone.Contains);
+                gone.ForEach(r => Raise(table, r, true));
+                return gone.Count;
+            }
+        }
+
+        private JObject Raise(string table, JObject row, bool removed)
+        {
+            Changed?.Invoke(table, (JObject)row.DeepClone(), removed);
+            return (JObject)row.DeepClone();
         }
 
         private List<JObject> Rows(string table)

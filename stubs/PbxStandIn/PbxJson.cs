@@ -131,7 +131,7 @@ namespace PbxStandIn
             return (JObject)JArray.Parse(form["data"])[0];
         }
 
-        private static Dictionary<string, string> Fields(params string[] pairs)
+        internal static Dictionary<string, string> Fields(params string[] pairs)
         {
             Dictionary<string, string> fields = new Dictionary<string, string>();
             for (int i = 0; i < pairs.Length; i += 2)

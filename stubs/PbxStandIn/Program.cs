@@ -29,6 +29,7 @@ namespace PbxStandIn
                         Pbx pbx = new Pbx((JObject)seed["pbx"]);
                         started.Add(new PbxJson(pbx, 443));
                         started.AddRange(PbxThrift.Start(pbx));
+                        started.Add(new PbxEvents(pbx, 80));
                         break;
                     default:
                         Console.Error.WriteLine("unknown protocol: " + args[i]);

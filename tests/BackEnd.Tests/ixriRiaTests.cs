@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // The one in-process PBX stand-in on its fixed ports (HTTPS-JSON 443, Thrift 9005 and 9007) that every 006
+    // The one in-process PBX stand-in on its fixed ports (HTTPS-JSON 443, Thrift 9005 and 9007, events 80) that every 006
     // test class joins with [Collection("pbx")]; the tests, being the calling program, accept its certificate.
     public sealed class PbxFixture : IDisposable
     {
@@ -21,6 +21,7 @@ namespace BackEnd.Tests
             ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => true;
             started.Add(new PbxJson(Pbx, 443));
             started.AddRange(PbxThrift.Start(Pbx));
+            started.Add(new PbxEvents(Pbx, 80));
         }
 
         public void Dispose()
@@ -274,6 +275,271 @@ namespace BackEnd.Tests
             Assert.Equal(new object[] { false, "m", "d", "e" }, new object[] { reply.success, reply.message, reply.data, reply.error });
             Assert.Throws<Exception>(() => Request.getGenericResponse("{\"msg\":\"m\"}"));
             Assert.Throws<Exception>(() => Request.getGenericResponse("{\"success\":true,\"data\":[1]}"));
+        }
+    }
+}
+
+// 006 part 4: the event socket (zalveDexWebSocket, ReconnectionWebSocket) against the stand-in's socket on port 80.
+namespace BackEnd.Tests
+{
+    using System.Collections.Concurrent;
+    using System.Reflection;
+    using selviLio.model;
+
+    // alice (201) and bob (202) sign in with their tokens; extension 299 has no user. A panel watches one accountcode.
+    [Collection("pbx")]
+    public class zalveDexWebSocketTests
+    {
+        private const string Host = "127.0.0.1", Alice = "alice-token", Bob = "bob-token";
+
+        // A socket whose events are recorded in order as "<event> <destination number>" or "<event> <detail>".
+        private sealed class Panel : IDisposable
+        {
+            public readonly zalveDexWebSocket Socket;
+            public WSRequest Request;
+            private readonly BlockingCollection<string> raised = new BlockingCollection<string>();
+            private readonly ConcurrentDictionary<string, Channel> calls = new ConcurrentDictionary<string, Channel>();
+
+            public Panel(string account, string host = Host)
+            {
+                Socket = new zalveDexWebSocket(host) { AccountCode = account };
+                Socket.onOpened += (s, e) => raised.Add("opened");
+                Socket.onClosed += (s, e) => raised.Add("closed");
+                Socket.onError += (s, e) => raised.Add("error");
+                Socket.onWelcome += (s, e) => raised.Add("welcome");
+                Socket.onOperatorPanelAuthed += (s, e) => raised.Add("authed");
+                Socket.onOperatorPanelFailed += (s, e) => raised.Add("failed " + e);
+                Socket.onCallResultMessage += (s, service, method, result) => raised.Add("result " + method);
+                Socket.onCallErrorMessage += (s, service, method, uri, desc) => raised.Add("error " + uri + " " + desc);
+                Socket.onCallResultRequestMessage += (s, ws, result) => { Request = ws; raised.Add("var " + result); };
+                Socket.onPresenceStatus += (s, l) => raised.Add("presence " + string.Join(",", l.Select(u => u.Lastname + ":" + u.Status)));
+                Socket.onPresenceUpdate += (s, l) => raised.Add("update " + string.Join(",", l.Select(u => u.Lastname + ":" + u.Status)));
+                Socket.onQueueUpdate += (s, id) => raised.Add("queue " + id);
+                Socket.onUserIncomingCall += (s, c) => Add("incoming", c);
+                Socket.onUserAnswerIncomingCall += (s, c) => Add("answered", c);
+                Socket.onUserOutboundCall += (s, c) => Add("outbound", c);
+                Socket.onUserResponseOutboundCall += (s, c) => Add("response", c);
+                Socket.onUserHoldCall += (s, c) => Add("held", c);
+                Socket.onUserResumeCall += (s, c) => Add("resumed", c);
+                Socket.onUserHangupCall += (s, c) => Add("hangup", c);
+            }
+
+            // Opened, subscribed to operatorpanel and signed in.
+            public static Panel Start(string token, string account)
+            {
+                Panel panel = new Panel(account);
+                panel.Socket.Open();
+                panel.Expect("opened");
+                panel.Socket.SubscribeToService("operatorpanel");
+                panel.Expect("welcome");
+                panel.Socket.Auth(token, "operatorpanel");
+                panel.Expect("authed");
+                return panel;
+            }
+
+            private void Add(string name, Channel call)
+            {
+                calls[name + " " + call.Destination_number] = call;
+                raised.Add(name + " " + call.Destination_number);
+            }
+
+            public string Next()
+            {
+                string got;
+                return raised.TryTake(out got, 3000) ? got : "nothing";
+            }
+
+            // Skips to the event (calls of other tests may still be live), and returns its call.
+            public Channel Expect(string what)
+            {
+                string got;
+                while ((got = Next()) != what && got != "nothing")
+                {
+                }
+                Assert.Equal(what, got);
+                Channel call;
+                return calls.TryGetValue(what, out call) ? call : null;
+            }
+
+            public void Dispose()
+            {
+                if (Socket.IsOpened)
+                    Socket.Close();
+            }
+        }
+
+        [Fact]
+        public void SessionOpensSubscribesAuthenticatesAndCloses()
+        {
+            Panel panel = new Panel("201");
+            panel.Socket.Open();
+            panel.Expect("opened");
+            panel.Socket.SubscribeToService("operatorpanel");
+            panel.Expect("welcome");
+            panel.Socket.Auth("nobody", "operatorpanel");
+            panel.Expect("failed invalid token");
+            panel.Socket.Auth(Alice, "operatorpanel");
+            panel.Expect("authed");
+            panel.Socket.Close();
+            panel.Expect("closed");
+            Assert.False(panel.Socket.IsOpened);
+            Panel nowhere = new Panel("201", "127.0.0.2");
+            nowhere.Socket.Open();
+            nowhere.Expect("error");
+        }
+
+        // Events of a call raise the call events of its two accounts only; hangup empties userActiveCalls.
+        [Fact]
+        public void DialledCallRingsIsAnsweredHeldResumedAndHungUp()
+        {
+            using (Panel alice = Panel.Start(Alice, "201"), bob = Panel.Start(Bob, "202"), other = Panel.Start(Alice, "203"))
+            {
+                Assert.True(new DialerService(Host).click_and_dial(Alice, "202"));
+                Assert.Equal("RINGING", alice.Expect("outbound 202").State);
+                Channel call = alice.Expect("response 202");
+                Assert.Equal(new[] { "bob", "202" }, new[] { bob.Expect("incoming 202").Called_user, bob.Expect("answered 202").Called_accountcode });
+                Assert.Equal("ACTIVE", Assert.Single(alice.Socket.userActiveCalls).State);
+                alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
+                bob.Expect("held 202");
+                Assert.Equal("HELD", Assert.Single(alice.Socket.userActiveCalls, c => c.Uuid == alice.Expect("held 202").Uuid).State);
+                alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
+                alice.Expect("resumed 202");
+                bob.Socket.HangupCall(call.Uuid, call.Node_name);
+                Assert.Equal("destroy", alice.Expect("hangup 202").Type);
+                bob.Expect("hangup 202");
+                Assert.Empty(alice.Socket.userActiveCalls);
+                other.Socket.PresenceStatus();
+                Assert.Equal("result presence_status", other.Next());
+            }
+        }
+
+        // Whoever hands a call on leaves it; the other side calls the number, the user's extension or the queue.
+        [Fact]
+        public void TransfersHandTheCallOn()
+        {
+            using (Panel alice = Panel.Start(Alice, "201"), bob = Panel.Start(Bob, "202"), ext299 = Panel.Start(Alice, "299"))
+            {
+                new DialerService(Host).click_and_dial(Alice, "202");
+                Channel call = bob.Expect("answered 202");
+                bob.Socket.TransferCall(call.Uuid, call.Node_name, "299");
+                bob.Expect("hangup 202");
+                alice.Expect("hangup 202");
+                alice.Expect("outbound 299");
+                call = ext299.Expect("answered 299");
+                alice.Socket.TransferCallToUser(call.Uuid, call.Node_name, "bob");
+                alice.Expect("hangup 299");
+                Assert.Empty(alice.Socket.userActiveCalls);
+                Assert.Equal("299", bob.Expect("incoming 202").Calling_accountcode);
+                call = ext299.Expect("response 202");
+                bob.Socket.TransferCallToQueue(call.Uuid, call.Node_name, "1");
+                bob.Expect("hangup 202");
+                Assert.Null(ext299.Expect("response 600").Called_accountcode);
+                ext299.Socket.TransferCallToCallrouter(call.Uuid, call.Node_name, "0207654321");
+                ext299.Expect("response 0207654321");
+                ext299.Socket.TransferCallToQueue(call.Uuid, call.Node_name, "9");
+                ext299.Expect("error api:queue_transfer_own_call#error no such queue");
+                ext299.Socket.HangupCall(call.Uuid, call.Node_name);
+                ext299.Expect("hangup 0207654321");
+            }
+        }
+
+        // The call is held while the requester calls the number; abort resumes it, complete connects it there.
+        [Fact]
+        public void AttendedTransferAbortedThenCompleted()
+        {
+            using (Panel alice = Panel.Start(Alice, "201"), bob = Panel.Start(Bob, "202"))
+            {
+                new DialerService(Host).click_and_dial(Alice, "202");
+                Channel call = bob.Expect("answered 202");
+                bob.Socket.TransferAttended(call.Uuid, call.Node_name, "299", "outbound");
+                alice.Expect("held 202");
+                bob.Expect("response 299");
+                bob.Socket.AbortTransferAttended(call.Node_name);
+                bob.Expect("hangup 299");
+                alice.Expect("resumed 202");
+                bob.Socket.TransferAttended(call.Uuid, call.Node_name, "299", "outbound");
+                bob.Expect("response 299");
+                bob.Socket.CompleteTransferAttended(call.Node_name);
+                bob.Expect("hangup 202");
+                Assert.Empty(bob.Socket.userActiveCalls);
+                alice.Expect("hangup 202");
+                Assert.Equal("ACTIVE", alice.Expect("response 299").State);
+                bob.Socket.CompleteTransferAttended(call.Node_name);
+                bob.Expect("error api:complete_attended_transfer#error no attended transfer");
+                alice.Socket.HangupCall(call.Uuid, call.Node_name);
+                alice.Expect("hangup 299");
+            }
+        }
+
+        [Fact]
+        public void VariablesOnACallAndCallErrors()
+        {
+            using (Panel alice = Panel.Start(Alice, "201"))
+            {
+                new DialerService(Host).click_and_dial(Alice, "0201234567");
+                Channel call = alice.Expect("outbound 0201234567");
+                alice.Socket.SetVar(call.Uuid, call.Node_name, "crm", "42");
+                alice.Expect("result setvar");
+                alice.Socket.GetVarOnQueueCall(call.Uuid, call.Node_name, "crm");
+                alice.Expect("var 42");
+                Assert.Equal("getvar_on_queuecall", alice.Request.Method);
+                alice.Socket.SetVarOnQueueCall(call.Uuid, call.Node_name, "crm", "43");
+                alice.Socket.GetVarOnQueueCall(call.Uuid, call.Node_name, "crm", "ask-1");
+                alice.Expect("var 43");
+                Assert.Equal("ask-1", alice.Request.UUID);
+                alice.Socket.HangupCall(call.Uuid, call.Node_name);
+                alice.Expect("hangup 0201234567");
+                alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
+                alice.Expect("error api:hold_toggle#error no such channel");
+                alice.Socket.CallRPC("operatorpanel", "park");
+                alice.Expect("error api:park#error no such method: park");
+            }
+        }
+
+        [Fact]
+        public void PresenceAndQueueEvents()
+        {
+            using (Panel panel = Panel.Start(Alice, "201"))
+            {
+                panel.Socket.PresenceStatus();
+                panel.Expect("presence Archer:available,Baker:busy");
+                new PresenceService(Host).update(Alice, "crm", "1", "app-token");
+                panel.Expect("update Archer:available");
+                new QueueService(Host).add_agent_by_user(Alice, 2);
+                panel.Expect("queue 2");
+                new QueueService(Host).del_agent_by_user(Alice, 2);
+                panel.Expect("queue 2");
+            }
+        }
+
+        // The timer is set to 100 ms instead of 5 s (reflection) to keep the test short. Failure comes on the fifth
+        // tick, counted across a StopReconnection; a tick that finds the socket open stops and raises nothing.
+        [Fact]
+        public void ReconnectionRetriesThenFailsAndStopsWhenOpen()
+        {
+            Panel panel = new Panel("201");
+            ReconnectionWebSocket reconnection = new ReconnectionWebSocket(panel.Socket);
+            ((System.Timers.Timer)typeof(ReconnectionWebSocket).GetField("timerReconnect", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reconnection)).Interval = 100;
+            BlockingCollection<string> raised = new BlockingCollection<string>();
+            int tries = 0;
+            reconnection.onReconnect += (s, e) =>
+            {
+                if (++tries == 2)
+                    reconnection.StopReconnection();
+                raised.Add("reconnect " + tries);
+            };
+            reconnection.onReconnectFailed += (s, e) => raised.Add("failed");
+            string got = null;
+            Func<int, string[]> next = n => Enumerable.Range(0, n).Select(i => raised.TryTake(out got, 3000) ? got : "nothing").ToArray();
+            reconnection.StartReconnection();
+            Assert.Equal(new[] { "reconnect 1", "reconnect 2" }, next(2));
+            reconnection.StartReconnection();
+            Assert.Equal(new[] { "reconnect 3", "reconnect 4", "failed", "reconnect 5" }, next(4));
+            panel.Socket.Open();
+            panel.Expect("opened");
+            reconnection.StartReconnection();
+            Assert.False(raised.TryTake(out got, 500));
+            panel.Dispose();
         }
     }
 }
