@@ -21,6 +21,8 @@ namespace Example
                     return Updates.Run(args);
                 case "thrift":
                     return ThriftServices.Run(args);
+                case "events":
+                    return Events.Run(args);
                 default:
                     Console.Error.WriteLine("Usage: Example.exe <part> ...");
                     return 2;

@@ -30,6 +30,7 @@ namespace PbxStandIn
                         started.Add(new PbxJson(pbx, 443));
                         started.AddRange(PbxThrift.Start(pbx));
                         started.AddRange(PbxService.Start(pbx));
+                        started.Add(new PbxEvents(pbx, 80));
                         break;
                     case "updates":
                         started.Add(new Updates(seed, int.Parse(args[++i])));

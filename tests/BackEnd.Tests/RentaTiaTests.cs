@@ -12,6 +12,12 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
+    // The client reads its login reply and identity line with reads of their own, so the stand-in paces them; run
+    // alone, not beside the other parts' tests, so that a loaded machine does not run the two together.
+    [CollectionDefinition("monitor", DisableParallelization = true)]
+    public class MonitorCollection { }
+
+    [Collection("monitor")]
     public class RentaTiaTests : IDisposable
     {
         readonly CallMonitor pbx = new CallMonitor((JObject)PbxStandIn.Program.LoadSeed()["monitor"], 0);
