@@ -11,10 +11,6 @@ namespace RentaTia
         private string _password;
         #endregion
 
-        public Configurator()
-        {
-        }
-
         public Configurator(string ip, string port, string username, string password)
         {
             _ip = ip;
