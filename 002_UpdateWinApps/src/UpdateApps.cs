@@ -357,9 +357,7 @@ namespace UpdateWinApps
         {
             string _removeString = "/setup.exe";
 
-            char[] _removeChars = _removeString.ToCharArray();
-
-            return setupFolder.Trim(_removeChars);
+            return setupFolder.EndsWith(_removeString, StringComparison.Ordinal) ? setupFolder.Substring(0, setupFolder.Length - _removeString.Length) : setupFolder;
         }
 
         public UpdateInfo checkUpdateAppTest(string appName, string currentAppVersion, string currentPbxVersion, string licenseCode)

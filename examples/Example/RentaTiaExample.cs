@@ -16,7 +16,7 @@ namespace Example
                 return 2;
             }
             MirarixMonitor monitor = new MirarixMonitor(new Configurator(args[1], args[2], args[3], args[4]));
-            monitor.onIncomingCall += (s, call) => Console.WriteLine("incoming call from " + call.Number);
+            monitor.onIncomingCall += (s, call) => Console.WriteLine("incoming call from " + call.Name + " <" + call.Number + ">, phone type " + call.Type);
             monitor.onPhoneRinging += (s, e) => Console.WriteLine("own phone ringing");
             monitor.onLinkedCall += (s, e) => Console.WriteLine("call linked");
             monitor.onParkCall += (s, e) => Console.WriteLine("call parked");

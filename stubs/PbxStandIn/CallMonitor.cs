@@ -203,6 +203,9 @@ namespace PbxStandIn
             string number = (bool?)caller["hidenumber"] == true ? "unknown" : from.Owner;
             from.Peer = leg.Name;
             leg.Peer = from.Name;
+            // The caller's line reads the dialled party (rpid), the others the caller's id and phone type.
+            Event("dial", from.Name, from.Owner, new XAttribute("exten", exten), new XAttribute("rpid", callee["name"] + " <" + exten + ">"),
+                new XAttribute("callerid", caller["name"] + " <" + number + ">"), new XAttribute("type", (string)caller["type"]));
             Event("newstate", leg.Name, leg.Owner, new XAttribute("state", "Ringing"), new XAttribute("callerid", caller["name"] + " <" + number + ">"));
             Task.Delay(AnswerDelay).ContinueWith(_ =>
             {

@@ -40,6 +40,7 @@ namespace BackEnd.Tests
             {
                 M = new MirarixMonitor(new Configurator("127.0.0.1", (port == 0 ? t.pbx.Port : port).ToString(), user, password));
                 M.onIncomingCall += (s, c) => events.Add("incoming " + c.Number);
+                M.onIncomingCall += (s, c) => events.Add("caller " + c.Name + "/" + c.Type);
                 M.onPhoneRinging += (s, e) => events.Add("ringing");
                 M.onLinkedCall += (s, e) => events.Add("linked");
                 M.onParkCall += (s, e) => events.Add("parked");
@@ -117,7 +118,7 @@ namespace BackEnd.Tests
             Line a = LoggedIn("anna"), b = LoggedIn("bruno");
             a.M.Call("202");
             a.Expect("ringing", "linked");
-            b.Expect("incoming 201", "linked");
+            b.Expect("incoming 201", "caller Anna /1", "linked");
             a.M.Hangup();
             a.Expect("hangup");
             b.Expect("hangup");

@@ -118,7 +118,8 @@ namespace BackEnd.Tests
         [Fact]
         public void GetSetupFolderDropsTheSetupName()
         {
-            Assert.Equal("LANVAVO", _updater.getSetupFolder("LANVAVO/setup.exe"));
+            Assert.Equal("Softphone", _updater.getSetupFolder("Softphone/setup.exe"));
+            Assert.Equal("updates/Softphone", _updater.getSetupFolder("updates/Softphone"));
         }
     }
 }
