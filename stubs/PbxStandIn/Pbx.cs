@@ -112,7 +112,7 @@ namespace PbxStandIn
         }
 
         // A record matches when every non-empty sent column has its value, every association {property, value}
-        // holds, query (or filter) is found in one of its texts, and every column filter {type, value, field}
+        // holds (a null value holds for all), query (or filter) is found in one of its texts, and every column filter {type, value, field}
         // holds: a list holds one of the values, a string contains the value, another type equals it.
         private static bool Matches(JObject row, IDictionary<string, string> sent)
         {
@@ -120,7 +120,7 @@ namespace PbxStandIn
             foreach (KeyValuePair<string, string> field in sent)
                 if (!notColumns.Contains(field.Key) && !string.IsNullOrEmpty(field.Value) && Text(row[field.Key]) != field.Value)
                     return false;
-            if (sent.TryGetValue("association", out text) && JArray.Parse(text).Any(a => Text(row[(string)a["property"]]) != Text(a["value"])))
+            if (sent.TryGetValue("association", out text) && JArray.Parse(text).Any(a => Text(a["value"]) != null && Text(row[(string)a["property"]]) != Text(a["value"])))
                 return false;
             if ((sent.TryGetValue("query", out text) || sent.TryGetValue("filter", out text)) && !string.IsNullOrEmpty(text)
                 && !row.Descendants().OfType<JValue>().Any(v => v.Type == JTokenType.String && Contains((string)v, text)))

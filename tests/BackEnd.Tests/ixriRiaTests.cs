@@ -118,7 +118,7 @@ namespace BackEnd.Tests
         }
 
         // Every non-empty field of a Contactnumber is one number of its type; the phone fields go as arrays for
-        // more than one Contactnumber but bare for one, so one Contactnumber with two types is not valid JSON.
+        // more than one number but bare for one, also when one Contactnumber holds two types.
         [Fact]
         public void ContactPhoneTypes()
         {
@@ -131,7 +131,9 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { null, "0603", null }, numbers.Select(n => n.Mobile));
             Assert.Equal("0304", numbers[2].HomePhone);
             Assert.True(phonebook.delete_contact(Alice, "cn=gil,ou=1", "1"));
-            Assert.False(phonebook.create_contact(Alice, new Contact { Dn = "cn=hal,ou=1" }, new List<Contactnumber> { new Contactnumber { TelephoneNumber = "1", Mobile = "2" } }, 1, 1));
+            Assert.True(phonebook.create_contact(Alice, new Contact { Dn = "cn=hal,ou=1" }, new List<Contactnumber> { new Contactnumber { TelephoneNumber = "0305", FacsimileTelephoneNumber = "0306" } }, 1, 1));
+            Assert.Equal(new[] { "0305", "0306" }, phonebook.get_contact_numbers(Alice, "cn=hal,ou=1", "1").Select(n => n.TelephoneNumber ?? n.FacsimileTelephoneNumber));
+            Assert.True(phonebook.delete_contact(Alice, "cn=hal,ou=1", "1"));
         }
 
         [Fact]
@@ -184,6 +186,7 @@ namespace BackEnd.Tests
             Assert.True(queues.add_agent_by_user(Alice, 2).success);
             Assert.Equal("already an agent of this queue", queues.add_agent_by_user(Alice, 2).message);
             Assert.Equal(1, Assert.Single(queues.get_agents(Alice, "2")).User_id);
+            Assert.True(queues.get_agents(Alice).Select(a => a.Queue_id).Distinct().Count() > 1);
             Assert.True(queues.del_agent_by_user(Alice, 2).success);
             Assert.False(queues.del_agent_by_user(Alice, 2).success);
         }
@@ -625,7 +628,8 @@ namespace BackEnd.Tests
         }
 
         // The timer is set to 100 ms instead of 5 s (reflection) to keep the test short. Failure comes on the fifth
-        // tick, counted across a StopReconnection; a tick that finds the socket open stops and raises nothing.
+        // tick, counted across a StopReconnection, with no reconnect after it, and the count starts again; a tick that
+        // finds the socket open stops and raises nothing.
         [Fact]
         public void ReconnectionRetriesThenFailsAndStopsWhenOpen()
         {
@@ -636,7 +640,7 @@ namespace BackEnd.Tests
             int tries = 0;
             reconnection.onReconnect += (s, e) =>
             {
-                if (++tries == 2)
+                if (++tries == 2 || tries == 5)
                     reconnection.StopReconnection();
                 raised.Add("reconnect " + tries);
             };
@@ -646,7 +650,10 @@ namespace BackEnd.Tests
             reconnection.StartReconnection();
             Assert.Equal(new[] { "reconnect 1", "reconnect 2" }, next(2));
             reconnection.StartReconnection();
-            Assert.Equal(new[] { "reconnect 3", "reconnect 4", "failed", "reconnect 5" }, next(4));
+            Assert.Equal(new[] { "reconnect 3", "reconnect 4", "failed" }, next(3));
+            Assert.False(raised.TryTake(out got, 500));
+            reconnection.StartReconnection();
+            Assert.Equal(new[] { "reconnect 5" }, next(1));
             panel.Socket.Open();
             panel.Expect("opened");
             reconnection.StartReconnection();

@@ -197,7 +197,8 @@ namespace ixriRia
             // With one or zero entries the server gets bare values instead of arrays, so the
             // opening bracket is dropped here. The closing bracket is only added for more than one
             // entry, further down.
-            if (vsnumbers.Count <= 1)
+            int entries = vsnumbers.Sum(v => new[] { v.TelephoneNumber, v.FacsimileTelephoneNumber, v.Mobile, v.HomePhone }.Count(n => !string.IsNullOrEmpty(n)));
+            if (entries <= 1)
             {
                 telephoneNumber = "";
                 telephoneValue = "";
@@ -275,7 +276,7 @@ namespace ixriRia
             // "telephoneNumber", phonenumber "100", and vsnumber [{"telephoneNumber":"100",...}].
             vsnumber += "]";
 
-            if (vsnumbers.Count > 1)
+            if (entries > 1)
             {
                 telephoneNumber += "]";
                 telephoneValue += "]";

@@ -113,9 +113,9 @@ namespace ixriRia
             parameters.Add("limit", limit);
             parameters.Add("start", start);
             parameters.Add("page", page);
-            // With no queue_id the value is empty, giving "value":} which is invalid JSON. A
-            // non-numeric id throws FormatException before sending.
-            parameters.Add("association", "[{\"property\":\"queue_id\",\"value\":" + (queue_id != null ? long.Parse(queue_id).ToString() : queue_id) + "}]");
+            // With no queue_id the value goes out as null. A non-numeric id throws FormatException
+            // before sending.
+            parameters.Add("association", "[{\"property\":\"queue_id\",\"value\":" + (queue_id != null ? long.Parse(queue_id).ToString() : "null") + "}]");
             
             // The query parameter is left out entirely when empty, rather than sent blank.
             if (query != "")

@@ -115,8 +115,8 @@ namespace ixriRia
             if (_webSocket.IsOpened)
             {
                 timerReconnect.Stop();
-                // The count is reset only when the socket is found open. Stopping the timer by
-                // hand keeps the count for the next run.
+                // The count is reset when the socket is found open and on giving up. Stopping the
+                // timer by hand keeps the count for the next run.
                 numRetries = 0;
             } else
             {
@@ -125,6 +125,7 @@ namespace ixriRia
                 if (numRetries > maxRetries)
                 {
                     timerReconnect.Stop();
+                    numRetries = 0;
                     // Copying the event to a local before the null check would keep a handler
                     // removed on another thread from causing a null call.
                     if (onReconnectFailed != null)
@@ -132,7 +133,7 @@ namespace ixriRia
                         onReconnectFailed(this, null);
                     }
                 }
-                if (onReconnect != null)
+                else if (onReconnect != null)
                 {
                     onReconnect(this, null);
                 }
