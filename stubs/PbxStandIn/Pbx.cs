@@ -13,6 +13,11 @@ namespace PbxStandIn
         // Sent fields that page, sort or search rather than name a column.
         private static readonly HashSet<string> notColumns = new HashSet<string> { "token", "page", "start", "limit",
             "sort", "dir", "query", "filter", "association", "column_filters" };
+        // The fields that name the records an action is for (not a search): an empty or missing value matches nothing.
+        public sealed class Key : Dictionary<string, string>
+        {
+        }
+
         private readonly Dictionary<string, List<JObject>> tables = new Dictionary<string, List<JObject>>();
         private readonly JObject tokens;
 
@@ -111,14 +116,16 @@ namespace PbxStandIn
             return rows;
         }
 
-        // A record matches when every non-empty sent column has its value, every association {property, value}
-        // holds (a null value holds for all), query (or filter) is found in one of its texts, and every column filter {type, value, field}
-        // holds: a list holds one of the values, a string contains the value, another type equals it.
+        // A record matches when every non-empty sent column (every column of a Key) has its value, every association
+        // {property, value} holds (a null value holds for all), query (or filter) is found in one of its texts, and every
+        // column filter {type, value, field} holds: a list holds one of the values, a string contains the value, another
+        // type equals it.
         private static bool Matches(JObject row, IDictionary<string, string> sent)
         {
             string text;
             foreach (KeyValuePair<string, string> field in sent)
-                if (!notColumns.Contains(field.Key) && !string.IsNullOrEmpty(field.Value) && Text(row[field.Key]) != field.Value)
+                if (!notColumns.Contains(field.Key) && (sent is Key || !string.IsNullOrEmpty(field.Value))
+                    && (string.IsNullOrEmpty(field.Value) || Text(row[field.Key]) != field.Value))
                     return false;
             if (sent.TryGetValue("association", out text) && JArray.Parse(text).Any(a => Text(a["value"]) != null && Text(row[(string)a["property"]]) != Text(a["value"])))
                 return false;

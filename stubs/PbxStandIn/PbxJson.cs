@@ -133,7 +133,7 @@ namespace PbxStandIn
 
         internal static Dictionary<string, string> Fields(params string[] pairs)
         {
-            Dictionary<string, string> fields = new Dictionary<string, string>();
+            Dictionary<string, string> fields = new Pbx.Key();
             for (int i = 0; i < pairs.Length; i += 2)
                 fields[pairs[i]] = pairs[i + 1];
             return fields;

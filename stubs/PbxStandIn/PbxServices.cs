@@ -79,10 +79,10 @@ namespace PbxStandIn
             return record.ToObject<T>(lenient);
         }
 
-        // Name/value pairs as the fields a search sends.
+        // Name/value pairs as the Key of the records meant.
         protected static Dictionary<string, string> Where(params object[] pairs)
         {
-            Dictionary<string, string> sent = new Dictionary<string, string>();
+            Dictionary<string, string> sent = new Pbx.Key();
             for (int i = 0; i < pairs.Length; i += 2)
                 sent[(string)pairs[i]] = Pbx.Text(JToken.FromObject(pairs[i + 1] ?? ""));
             return sent;

@@ -35,7 +35,11 @@ namespace PbxStandIn
                             using (client)
                             {
                                 TBinaryProtocol protocol = new TBinaryProtocol(new TFramedTransport(new TSocket(client)));
-                                while (processor.Process(protocol, protocol)) { }
+                                try
+                                {
+                                    while (processor.Process(protocol, protocol)) { }
+                                }
+                                catch (Exception) { } // a call that faults ends its own connection only
                             }
                         }) { IsBackground = true }.Start();
                     }

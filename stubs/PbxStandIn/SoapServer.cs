@@ -63,7 +63,7 @@ namespace PbxStandIn
                 ["getUserId"] = a => me["utId"],
                 ["getUserInfo"] = a => Col("users").FirstOrDefault(u => Eq(u["utId"], a["userId"]) || Eq(u["utUsername"], a["username"])),
                 ["getUserPerms"] = a => me["utGrant"],
-                ["getUsersList"] = a => Page(Filter(Col("users"), (JObject)a["searchParams"], Eq(a["perfectlyMatchingSearch"], 1)), a["reqPage"], PageSize),
+                ["getUsersList"] = a => Page(Filter(Col("users"), a["searchParams"] as JObject, Eq(a["perfectlyMatchingSearch"], 1)), a["reqPage"], PageSize),
                 ["getUserMobility"] = a => Find("users", "utId", a["userId"])?["mobility"],
                 ["pbxSearchInternals"] = a => Page(Col("users").Where(u => Match(u, "utLastname", a["surname"]) && Match(u, "utName", a["name"])
                     && Match(u, "utExten", a["extension"])).Select(u => new JObject { ["dn"] = "uid=" + u["utUsername"], ["sn"] = u["utLastname"],
@@ -97,7 +97,7 @@ namespace PbxStandIn
                 ["ldapGetListContacts"] = a => new JArray(Col("contacts").Where(c => c["vsnumbers"].Any(n => Strs(n["lists"]).Contains((string)a["listString"])))),
                 ["ldapCleanPhonebook"] = a => { Remove(Col("contacts"), c => Eq(c["idRubrica"], a["idRubrica"])); return true; },
                 // distribution lists
-                ["getDistrLists"] = a => Page(Filter(Col("lists"), (JObject)a["searchParams"], Eq(a["perfectlyMatchingSearch"], 1)), a["reqPage"], PageSize),
+                ["getDistrLists"] = a => Page(Filter(Col("lists"), a["searchParams"] as JObject, Eq(a["perfectlyMatchingSearch"], 1)), a["reqPage"], PageSize),
                 ["getListInfo"] = a => Find("lists", "dlId", a["listId"]),
                 ["getListNameById"] = a => Find("lists", "dlId", a["listId"])?["dlNome"],
                 ["getListsUsers"] = a => Find("lists", "dlId", a["listId"])?["users"],
@@ -109,7 +109,7 @@ namespace PbxStandIn
                 ["removeLists"] = a => Remove(Col("lists"), l => Ints(a["listsId"]).Contains((int)l["dlId"])),
                 // phones
                 ["getPhoneInfo"] = a => Find("phones", "id", a["phoneId"]),
-                ["getPhonesList"] = a => Page(Sort(Filter(Col("phones"), (JObject)a["searchParams"], false), a["orderingColumn"], a["orderType"]), a["reqPage"], PageSize),
+                ["getPhonesList"] = a => Page(Sort(Filter(Col("phones"), a["searchParams"] as JObject, false), a["orderingColumn"], a["orderType"]), a["reqPage"], PageSize),
                 // call recording and call records
                 ["startRecording"] = a => Add("recordings", "id", new JObject { ["username"] = me["utUsername"], ["caller"] = me["utExten"].ToString(),
                     ["uniqueid"] = a["uniqueid"], ["channel"] = a["callchan"], ["notes"] = a["notes"], ["recording"] = true }),
@@ -121,8 +121,8 @@ namespace PbxStandIn
                     a["reqPage"], (int)a["entriesPerPage"]),
                 // meetings
                 ["getUserAppointments"] = a => new JArray(Col("meetings").Where(m => (Eq(m["owner"], me["utUsername"]) || Strs(m["participants"]).Contains((string)me["utUsername"]))
-                    && string.CompareOrdinal((string)m["endDate"], (string)a["searchParams"]["startDate"] ?? "") >= 0
-                    && string.CompareOrdinal((string)m["startDate"], (string)a["searchParams"]["endDate"] ?? "\uffff") <= 0)),
+                    && string.CompareOrdinal((string)m["endDate"], (string)(a["searchParams"] as JObject)?["startDate"] ?? "") >= 0
+                    && string.CompareOrdinal((string)m["startDate"], (string)(a["searchParams"] as JObject)?["endDate"] ?? "\uffff") <= 0)),
                 ["getUserAppointmentById"] = a => new JArray(Col("meetings").Where(m => Eq(m["id"], a["idApp"]))),
                 ["addConference"] = a => Add("meetings", "id", new JObject { ["owner"] = me["utUsername"] }, a["confData"]),
                 ["updateConference"] = a => Update(Find("meetings", "id", a["id"]), a["confData"]),
@@ -137,7 +137,7 @@ namespace PbxStandIn
                 ["removeFaxNumbersOut"] = a => Remove(Col("faxnumbers"), f => Ints(a["idNumbersFaxOut"]).Contains((int)f["id"])),
                 ["retrieveFaxNumberOutUsers"] = a => Find("faxnumbers", "id", a["idNumberFaxOut"])?["users"],
                 ["retrieveFaxNumbersOut"] = a => new JArray(Sort(Col("faxnumbers").Where(f => !Ints(a["idNumbersFaxOut"]).Any() || Ints(a["idNumbersFaxOut"]).Contains((int)f["id"])),
-                    a["parameters"]["orderingColumn"], a["parameters"]["orderType"])),
+                    (a["parameters"] as JObject)?["orderingColumn"], (a["parameters"] as JObject)?["orderType"])),
                 ["retrieveUserAssociatedFaxNumbersOut"] = a => new JArray(Ints(a["idUtenti"]).Select(u => new JObject { ["idUtente"] = u,
                     ["idNumbersFaxOut"] = new JArray(Col("faxnumbers").Where(f => Ints(f["users"]).Contains(u)).Select(f => f["id"])) })),
                 ["setUsersOfFaxNumberOut"] = a => Update(Find("faxnumbers", "id", a["idNumberFaxout"]), new JObject { ["users"] = a["idUsers"] }),
@@ -315,6 +315,7 @@ namespace PbxStandIn
 
         private static bool Rules(JToken record, JToken filters)
         {
+            filters = filters as JObject;
             IEnumerable<bool> hits = (filters?["rules"] as JArray ?? new JArray()).Select(rule => Match(record, (string)rule["field"], rule["data"], Eq(rule["op"], "eq")));
             return Eq(filters?["groupOp"], "OR") ? !hits.Any() || hits.Any(h => h) : hits.All(h => h);
         }

@@ -112,6 +112,7 @@ namespace BackEnd.Tests
             Assert.True(phonebook.create_contact(Alice, fay, new List<Contactnumber> { new Contactnumber { TelephoneNumber = "0301", Vsnumdesc = "desk" } }, 1, 1));
             Assert.False(phonebook.create_contact(Alice, fay, new List<Contactnumber>(), 1, 1));
             Assert.Equal("desk", Assert.Single(phonebook.get_contact_numbers(Alice, "cn=Fay Ford,ou=1", "1")).Vsnumdesc);
+            Assert.False(phonebook.delete_contact(Alice, "", "1"));
             Assert.True(phonebook.delete_contact(Alice, "cn=Fay Ford,ou=1", "1"));
             Assert.Empty(phonebook.get_contact_numbers(Alice, "cn=Fay Ford,ou=1", "1"));
             Assert.False(phonebook.delete_contact(Alice, "cn=Fay Ford,ou=1", "1"));
