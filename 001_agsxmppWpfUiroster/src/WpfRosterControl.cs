@@ -366,8 +366,8 @@ namespace agsxmppWpfUi.roster
 
         public void RenameGroup(String newName, String oldname)
         {
-            // Every item of the old group moves to the new name, and the new name takes the old
-            // one's place in groups (once only), so the Move to submenu follows.
+            // Every item of the old group moves to the new name; groups drops the old name and adds
+            // the new one at its end (once only), so the Move to submenu follows.
             for (int i = 0; i < _list.Count; i++)
             {
                 if (_list[i].GroupName == oldname)

@@ -8,9 +8,6 @@ namespace agsXMPP.protocol.client
     {
         available,
         subscribe,
-        subscribed,
-        unsubscribe,
-        unsubscribed,
         unavailable
     }
 

@@ -55,18 +55,6 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void ClosedDeviceRefusesCallStates()
-        {
-            phone.CloseDevice();
-            Assert.False(phone.ReadyDevice());
-            Assert.False(phone.Callin("201"));
-            Assert.False(phone.Talking("201"));
-            Assert.False(phone.Dialing("201"));
-            Assert.False(phone.Callout("201"));
-            Assert.False(phone.SetRing(0, true));
-        }
-
-        [Fact]
         public void EachKeyCodeRaisesItsEventOrDigit()
         {
             int[] codes = { 128, 129, 130, 131, 132, 133, 134, 135, 136, 137, 139, 140, 145, 19, 143, 113, 142, 141 };

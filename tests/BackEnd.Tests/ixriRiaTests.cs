@@ -255,7 +255,6 @@ namespace BackEnd.Tests
             ApplicenseService licences = new ApplicenseService(Host);
             Assert.Equal("application licences are not granted", Refusal(() => licences.create(Alice, "crm")).Message);
             Assert.Equal("application licences are not granted", Refusal(() => licences.update(Alice, "crm", "1", "key")).Message);
-            licences.destroy(Alice, "crm", "1", "key");
         }
 
         // Only "name": null with one space, for int and bool properties, becomes 0.

@@ -8,7 +8,8 @@ using agsXMPP.protocol.client;
 namespace agsxmppWpfUi.Library
 {
     /// <summary>
-    /// One contact of the roster as the control lists it; raises PropertyChanged for what RosterControl.xaml binds.
+    /// One contact of the roster as the control lists it; raises PropertyChanged for the control's bindings
+    /// and its view's filter and refresh.
     /// </summary>
     public class MyRosterItem : INotifyPropertyChanged
     {
