@@ -220,7 +220,7 @@ namespace UpdateWinApps
                 {
                     continue;
                 }
-                if (theEntry.ToString().Contains(".exe"))
+                if (theEntry.ToString().EndsWith(".exe"))
                 {
                     _setupPath = outputFolder + theEntry.ToString();
                 }
@@ -296,6 +296,7 @@ namespace UpdateWinApps
             string _namefile = _tmpPath + nameApplication + ".zip";
             string _path = _tmpPath;
 
+            Directory.CreateDirectory(_tmpPath);
             downloadFile(_uri, _namefile);
 
             unzipFile(_namefile, _path, "", true);
@@ -315,8 +316,8 @@ namespace UpdateWinApps
         }
         private bool compareVersion(string appVersion, string appServerVersion)
         {
-            int _appVersion = convertVersion(appVersion);
-            int _appServerVersion = convertVersion(appServerVersion);
+            long _appVersion = convertVersion(appVersion);
+            long _appServerVersion = convertVersion(appServerVersion);
                      
             
             if (_appServerVersion > _appVersion)
@@ -331,8 +332,8 @@ namespace UpdateWinApps
 
         public bool compareCompatiblePbxVersion(string currentPbx, string compatiblePbx)
         {
-            int _currentpbx = convertVersion(currentPbx);
-            int _compatiblepbx = convertVersion(compatiblePbx);
+            long _currentpbx = convertVersion(currentPbx);
+            long _compatiblepbx = convertVersion(compatiblePbx);
             
             if (!(_currentpbx < _compatiblepbx))
             {
@@ -345,12 +346,17 @@ namespace UpdateWinApps
 
         }
 
-        private int convertVersion(string version)
+        // Each part (split at "." and "-") counts as three digits, six parts in all, so that "3.4" and "3.4.0" are the
+        // same version and "2.1" is newer than "2.0.10".
+        private long convertVersion(string version)
         {
-            version = version.Trim();
-            version = version.Replace(".", "");
-            version = version.Replace("-", "");
-            return Convert.ToInt32(version);
+            string[] parts = version.Trim().Split(new char[] { '.', '-' }, StringSplitOptions.RemoveEmptyEntries);
+            long number = 0;
+            for (int i = 0; i < 6; i++)
+            {
+                number = number * 1000 + (i < parts.Length ? Convert.ToInt32(parts[i]) : 0);
+            }
+            return number;
         }
 
         public string getSetupFolder(string setupFolder)

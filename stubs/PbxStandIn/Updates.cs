@@ -1,7 +1,7 @@
 // Stand-in for the vendor's update server and its test update host, not the real ones, on http://127.0.0.1:<port>/:
 //   GET  /updates.xml                       the public feed, pbx/<section>/apps/app, from seed.json's "updates" catalogue;
 //   GET  /<section>/<name>-<version>.zip    the package a feed entry names: a zip, built at start, holding setup.exe
-//                                           (the managed program of stubs/UpdateSetup);
+//                                           (the managed program of stubs/UpdateSetup) and its setup.exe.config;
 //   POST /packages.php, /pluginupdate.php   the licence-keyed package lists: no key is made, every key is refused
 //                                           with a JSON "error".
 using System;
@@ -33,11 +33,12 @@ namespace PbxStandIn
         {
             _catalogue = (JObject)seed["updates"];
             byte[] setup = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "setup.exe"));
+            byte[] config = Encoding.UTF8.GetBytes("<configuration><startup><supportedRuntime version=\"v4.0\" sku=\".NETFramework,Version=v4.8\"/></startup></configuration>");
             foreach (JProperty section in _catalogue.Properties())
             {
                 foreach (JObject app in section.Value)
                 {
-                    _packages[PackagePath(section.Name, app)] = Zip(null, new Dictionary<string, byte[]> { ["setup.exe"] = setup });
+                    _packages[PackagePath(section.Name, app)] = Zip(null, new Dictionary<string, byte[]> { ["setup.exe"] = setup, ["setup.exe.config"] = config });
                 }
             }
             if (port == 0)

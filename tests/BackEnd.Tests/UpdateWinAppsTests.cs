@@ -65,6 +65,7 @@ namespace BackEnd.Tests
         [InlineData("Softphone", "2.1.0", "3.2.0", "")]      // same version
         [InlineData("Operator", "1.0.0", "3.2.0", "")]       // framework too new
         [InlineData("Operator", "1.0.0", "3.4.0", "1.5.0")]  // framework the same
+        [InlineData("Operator", "1.0.0", "3.4", "1.5.0")]    // framework the same, written in two parts
         [InlineData("Unknown", "1.0.0", "3.2.0", "")]        // unknown app
         public void FeedOffersOnlyNewerCompatibleVersions(string name, string version, string pbxVersion, string offered)
         {
@@ -102,12 +103,12 @@ namespace BackEnd.Tests
         [Fact]
         public void UpdateApplicationDownloadsUnzipsAndStartsTheSetup()
         {
-            // The common application-data folder (/usr/share under Mono); the installed application provides LANVAVO.
+            // The common application-data folder (/usr/share under Mono); the first update makes LANVAVO there. The
+            // package also holds setup.exe.config, after setup.exe.
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "LANVAVO");
             string marker = Path.Combine(folder, "setup.started");
             bool existed = Directory.Exists(folder);
-            Directory.CreateDirectory(folder);
-            File.Delete(marker);
+            if (existed) File.Delete(marker);
             _updater.UpdateApplication(_updater.checkUpdateAppNew("Softphone", "2.0.5", "ng", "3.2.0", "", "").UrlDownload, "Softphone");
             for (int i = 0; i < 100 && !File.Exists(marker); i++) Thread.Sleep(100);
             Assert.True(File.Exists(marker));
