@@ -24,6 +24,7 @@ namespace RentaTia
         private Configurator _configurator;
         private TcpClient client;           // socket verso il server
         private NetworkStream stream;       // stream
+        private StreamReader reader;        // lettore dello stream, lo stesso per identita' e ascolto
         private System.Threading.Thread th; // thread per l'ascolto delle socket
         private XmlDocument xml;            // file xml con il documento ritorno dagli eventi
         private CallInfo callInfo;
@@ -127,6 +128,7 @@ namespace RentaTia
                 Byte[] dataLog = System.Text.Encoding.ASCII.GetBytes(login);
 
                 stream = client.GetStream();
+                reader = new StreamReader(stream);
 
                 stream.Write(dataLog, 0, dataLog.Length);
 
@@ -151,6 +153,7 @@ namespace RentaTia
             }
             catch
             {
+                client.Close();
                 return 1;
             }
         }
@@ -165,6 +168,7 @@ namespace RentaTia
                 Byte[] dataLog = System.Text.Encoding.ASCII.GetBytes(login);
 
                 stream = client.GetStream();
+                reader = new StreamReader(stream);
 
                 stream.Write(dataLog, 0, dataLog.Length);
 
@@ -190,6 +194,7 @@ namespace RentaTia
             }
             catch
             {
+                client.Close();
                 return 1;
             }
         }
@@ -224,6 +229,7 @@ namespace RentaTia
             }
             catch
             {
+                testClient.Close();
                 return 1;
             }
         }
@@ -258,6 +264,7 @@ namespace RentaTia
             }
             catch
             {
+                testClient.Close();
                 return 1;
             }
         }
@@ -285,7 +292,7 @@ namespace RentaTia
 
         private void ClientThread()
         {
-            StreamReader sr = new StreamReader(Stream);
+            StreamReader sr = reader;
             xml = new XmlDocument();
 
             try
@@ -317,7 +324,7 @@ namespace RentaTia
 
         protected void IdentityParse()
         {
-            StreamReader sr = new StreamReader(Stream);
+            StreamReader sr = reader;
             XmlDocument xml = new XmlDocument();
             int indexFound = 0;
             XmlNode node;
@@ -329,6 +336,8 @@ namespace RentaTia
             while (!end)
             {
                 strRead = sr.ReadLine();
+                if (strRead == null)
+                    throw new EndOfStreamException();
 
                 lineFinal = System.Environment.NewLine + strRead;
 
@@ -441,9 +450,11 @@ namespace RentaTia
                             }
                             index_found = numberFrom_str.IndexOf("<");
                             if (!(index_found == -1))
+                            {
                                 numberFrom_str = numberFrom_str.Remove(0, index_found + 1);
 
-                            numberFrom_str = numberFrom_str.Remove(numberFrom_str.Length - 1, 1); //rimuoviamo l'ultimo carattre (">")
+                                numberFrom_str = numberFrom_str.Remove(numberFrom_str.Length - 1, 1); //rimuoviamo l'ultimo carattre (">")
+                            }
 
                             if (!numberFrom_str.Equals(this.UserData.Number) && !numberFrom_str.Equals("unknown"))
                             {
@@ -508,9 +519,11 @@ namespace RentaTia
                             callInfo.Number = attr_coll.GetNamedItem("callerid").Value;
                             index_found = callInfo.Number.IndexOf("<");
                             if (!(index_found == -1))
+                            {
                                 callInfo.Number = callInfo.Number.Remove(0, index_found + 1);
-                            callInfo.Number = callInfo.Number.Remove(callInfo.Number.Length - 1, 1);
-                            callInfo.Name = callInfo.Name.Substring(0, index_found);
+                                callInfo.Number = callInfo.Number.Remove(callInfo.Number.Length - 1, 1);
+                                callInfo.Name = callInfo.Name.Substring(0, index_found);
+                            }
                         }
                     }
                     break;
@@ -594,7 +607,7 @@ namespace RentaTia
                         break;
                 }
                 String numberCalledXml = SecurityElement.Escape(NumberCalled);
-                xx = "<action><callerid>" + this.UserData.Number + "->" + numberCalledXml + "</callerid><account>" + this.UserData.Username + "</account><context>local_extensions</context><command>originate</command><exten>" + numberCalledXml + "</exten><channel>" + this.UserData.Channel + "</channel><variable>" + option + "</variable></action>" + "/n";
+                xx = "<action><callerid>" + this.UserData.Number + "->" + numberCalledXml + "</callerid><account>" + this.UserData.Username + "</account><context>local_extensions</context><command>originate</command><exten>" + numberCalledXml + "</exten><channel>" + this.UserData.Channel + "</channel><variable>" + option + "</variable></action>" + "\n";
 
                 SendXmlMessage(xx);
             }
@@ -608,52 +621,52 @@ namespace RentaTia
         {
             String xx;
 
-            xx = "<action><command>hangup</command><callchan>" + this.UserData.MyCallchan + "</callchan></action>" + "/n";
+            xx = "<action><command>hangup</command><callchan>" + this.UserData.MyCallchan + "</callchan></action>" + "\n";
             SendXmlMessage(xx);
 
-            xx = "<action><command>hangup</command><callchan>" + this.UserData.OtherCallchan + "</callchan></action>" + "/n";
+            xx = "<action><command>hangup</command><callchan>" + this.UserData.OtherCallchan + "</callchan></action>" + "\n";
             SendXmlMessage(xx);
         }
 
         public void Redirect(String NumTrasf)
         {
             String xx;
-            xx = "<action><command>redirect</command><exten>" + SecurityElement.Escape(NumTrasf) + "</exten><callchan>" + this.UserData.OtherCallchan + "</callchan><context>local_extensions</context></action>" + "/n";
+            xx = "<action><command>redirect</command><exten>" + SecurityElement.Escape(NumTrasf) + "</exten><callchan>" + this.UserData.OtherCallchan + "</callchan><context>local_extensions</context></action>" + "\n";
             SendXmlMessage(xx);
         }
 
         public void ParkCall()
         {
             String xx;
-            xx = "<action><command>parkthiscall</command><callchan>" + this.UserData.OtherCallchan + "</callchan></action>" + "/n";
+            xx = "<action><command>parkthiscall</command><callchan>" + this.UserData.OtherCallchan + "</callchan></action>" + "\n";
             SendXmlMessage(xx);
         }
 
         public void RecordCall(String namefile)
         {
             String xx;
-            xx = "<action><command>extmonitor</command><callchan>" + this.UserData.MyCallchan + "</callchan><username>" + this.UserData.Username + "</username><uniqueid>" + this.UserData.UniqueId + "</uniqueid><formato>wav</formato><label>" + SecurityElement.Escape(namefile) + "</label></action>" + "/n";
+            xx = "<action><command>extmonitor</command><callchan>" + this.UserData.MyCallchan + "</callchan><username>" + this.UserData.Username + "</username><uniqueid>" + this.UserData.UniqueId + "</uniqueid><formato>wav</formato><label>" + SecurityElement.Escape(namefile) + "</label></action>" + "\n";
             SendXmlMessage(xx);
         }
 
         public void StopRecordCall()
         {
             String xx;
-            xx = "<action><command>stopmonitor</command><callchan>" + this.UserData.MyCallchan + "</callchan></action>" + "/n";
+            xx = "<action><command>stopmonitor</command><callchan>" + this.UserData.MyCallchan + "</callchan></action>" + "\n";
             SendXmlMessage(xx);
         }
 
         public void ResumeParkCall()
         {
             String xx;
-            xx = "<action><command>redirect</command><exten>" + this.UserData.Number + "</exten><callchan>" + this.UserData.OtherCallchan + "</callchan><context>local_extensions</context></action>" + "/n";
+            xx = "<action><command>redirect</command><exten>" + this.UserData.Number + "</exten><callchan>" + this.UserData.OtherCallchan + "</callchan><context>local_extensions</context></action>" + "\n";
             SendXmlMessage(xx);
         }
 
         private void TypePhone()
         {
             String xx;
-            xx = "<action><command>typephone</command><username>" + this.UserData.Username + "</username><number>" + this.UserData.Number + "</number><type>typephone</type></action>" + "/n";
+            xx = "<action><command>typephone</command><username>" + this.UserData.Username + "</username><number>" + this.UserData.Number + "</number><type>typephone</type></action>" + "\n";
             SendXmlMessage(xx);
         }
 

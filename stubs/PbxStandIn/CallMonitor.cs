@@ -1,7 +1,7 @@
 // Stand-in for the PBX's call-monitor server (the TCP protocol of 003_RentaTia's MirarixMonitor), not the real one:
 // a small PBX with the extensions of seed.json's "monitor" section. A client logs in with three lines (user, "txt",
-// password); a wrong password gets <nologin>. Then it gets its identity line and phone type, sends actions closed by
-// </action>, and every logged-in client gets one XML event per line about the channels the actions made.
+// password); a wrong password gets <nologin>. Then it gets its identity line and phone type, sends one action per line,
+// and every logged-in client gets one XML event per line about the channels the actions made.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,8 +19,8 @@ namespace PbxStandIn
 {
     public sealed class CallMonitor : IDisposable
     {
-        // How long a phone rings before it answers, and the pause between the login reply, the identity line and the
-        // phone type (the client reads the first two with readers of their own, which would swallow what came along).
+        // How long a phone rings before it answers, and the pause between the login reply and the identity line (the
+        // client reads the login reply with a read of its own, which would swallow what came along).
         const int AnswerDelay = 300, LinePause = 150;
 
         sealed class Session
@@ -103,19 +103,12 @@ namespace PbxStandIn
                 lock (this)
                     Write(session, new XElement("event", new XAttribute("event", "new"), new XAttribute("mycall", "1"),
                         new XAttribute("number", number), new XAttribute("identity", number), new XAttribute("channel", "SIP/" + number)).ToString());
-                Thread.Sleep(LinePause);
                 lock (this)
                     Write(session, new XElement("event", new XAttribute("event", "typephone"), (string)session.Ext["type"]).ToString());
 
-                StringBuilder text = new StringBuilder();
-                int c;
-                while ((c = reader.Read()) != -1)
+                string s;
+                while ((s = reader.ReadLine()) != null)
                 {
-                    text.Append((char)c);
-                    string s = text.ToString();
-                    if (!s.EndsWith("</action>", StringComparison.Ordinal))
-                        continue;
-                    text.Clear();
                     // Not always well-formed XML (the originate's <variable> holds a bare <sip:...>): read it field by field.
                     Dictionary<string, string> action = new Dictionary<string, string>();
                     foreach (Match m in Regex.Matches(s.Substring(s.IndexOf("<action>", StringComparison.Ordinal) + 8), @"<(\w+)>(.*?)</\1>"))

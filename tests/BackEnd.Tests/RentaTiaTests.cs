@@ -4,7 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using PbxStandIn;
 using RentaTia;
@@ -12,7 +14,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // The client reads its login reply and identity line with reads of their own, so the stand-in paces them; run
+    // The client reads its login reply with a read of its own, so the stand-in paces it and the identity line; run
     // alone, not beside the other parts' tests, so that a loaded machine does not run the two together.
     [CollectionDefinition("monitor", DisableParallelization = true)]
     public class MonitorCollection { }
@@ -110,6 +112,42 @@ namespace BackEnd.Tests
             Assert.Equal(1, a.M.TestConnection("127.0.0.1", closed.ToString(), "anna", "anna-pw"));
             Assert.Equal(2, new Line(this, "anna", "wrong").M.Connect());
             Assert.Equal(1, new Line(this, "anna", "anna-pw", closed).M.Connect());
+        }
+
+        // A server that answers the login with the given writes, a moment apart, then ends the connection.
+        static int Scripted(params string[] writes)
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            new Thread(() =>
+            {
+                using (TcpClient client = server.AcceptTcpClient())
+                    foreach (string w in writes)
+                    {
+                        Thread.Sleep(150);
+                        client.GetStream().Write(Encoding.ASCII.GetBytes(w), 0, w.Length);
+                    }
+                server.Stop();
+            }) { IsBackground = true }.Start();
+            return ((IPEndPoint)server.LocalEndpoint).Port;
+        }
+
+        [Fact]
+        public void EventSentWithTheIdentityLineIsRaised()
+        {
+            Line a = new Line(this, "anna", "anna-pw", Scripted("<login/>\n", "<event event=\"new\" mycall=\"1\" number=\"201\" identity=\"201\" channel=\"SIP/201\"/>\n"
+                + "<event event=\"newstate\" mycall=\"1\" state=\"Ringing\" callerid=\"Bruno &lt;202&gt;\"/>\n"));
+            Assert.Equal(0, a.M.Connect());
+            a.Expect("incoming 202");
+        }
+
+        [Fact]
+        public void ConnectionEndedBeforeTheIdentityLineGivesOne()
+        {
+            Line a = new Line(this, "anna", "anna-pw", Scripted("<login/>\n"));
+            Task<int> connect = Task.Run(() => a.M.Connect());
+            Assert.True(connect.Wait(5000));
+            Assert.Equal(1, connect.Result);
         }
 
         [Fact]
