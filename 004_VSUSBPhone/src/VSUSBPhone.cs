@@ -134,7 +134,7 @@ namespace VSUSBPhone
 
         //Define CallBack function
         
-        private CallBack CB;
+        private static CallBack CB;
         /// <summary>
         /// This is a static field shared by all instances.
         /// </summary>
@@ -145,14 +145,19 @@ namespace VSUSBPhone
             // The static callback has no instance of its own, so it passes this reference as the
             // sender. When several instances are constructed, the last one is the sender for every
             // key press.
+            if (_ref != null)
+                onPhoneKeyDownPrivate -= new PhoneKeyDown(_ref.VSUSBPhone_onPhoneKeyDownPrivate);
             _ref = this;
-            // The delegate handed to the native library is kept in this field so it stays
-            // referenced for as long as this instance lives. A delegate that is only a local could
-            // be garbage-collected while native code still holds a pointer to it.
-            CB = new CallBack(YLUSBTELCallBack);
-            // Every constructed instance adds its own handler to the shared static event. One key
-            // press therefore runs the handler of every instance, and each one raises its own
-            // public events with itself as sender.
+            // The delegate handed to the native library is made once and kept in this static field
+            // so it stays referenced after the instance that opened the device is replaced. A
+            // delegate that is only a local could be garbage-collected while native code still
+            // holds a pointer to it.
+            if (CB == null)
+                CB = new CallBack(YLUSBTELCallBack);
+            // Every constructed instance adds its own handler to the shared static event, and the
+            // handler of the instance before it is taken off above. One key press therefore raises
+            // the public events of the newest instance only, and a replaced instance can be
+            // collected.
             onPhoneKeyDownPrivate += new PhoneKeyDown(VSUSBPhone_onPhoneKeyDownPrivate);
         }
 

@@ -64,6 +64,17 @@ namespace BackEnd.Tests
                 "send", "end", "clear", "mute", "up", "down" }, events);
         }
 
+        // A form reopened makes a new phone object: it takes the keys over, the one it replaces raises nothing more.
+        [Fact]
+        public void NewPhoneObjectTakesTheKeysOver()
+        {
+            VSUSBPhoneClass reopened = new VSUSBPhoneClass();
+            reopened.onPhoneKeyDown += (s, key) => events.Add("reopened " + key);
+            Assert.True(reopened.OpenDevice());
+            Assert.Equal(1, YL_PressKey(129));
+            Assert.Equal(new[] { "reopened 1" }, events);
+        }
+
         [Fact]
         public void OtherKindsAndUnknownCodesRaiseNothing()
         {
