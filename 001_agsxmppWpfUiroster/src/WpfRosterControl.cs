@@ -330,7 +330,7 @@ namespace agsxmppWpfUi.roster
                 {
                     BitmapImage bitmap = new BitmapImage();
                     bitmap.BeginInit();
-                    bitmap.CacheOption = BitmapCacheOption.None;
+                    bitmap.CacheOption = BitmapCacheOption.OnLoad;
                     // The file name must be an absolute path, since a relative one throws. Any
                     // load error is shown in a message box rather than raised to the caller.
                     bitmap.UriSource = new Uri(imageFilename, UriKind.Absolute);
@@ -488,7 +488,7 @@ namespace agsxmppWpfUi.roster
         {
             MyRosterItem selecteditem = (MyRosterItem)tvMain.SelectedItem;
 
-            if (this.onRosterItemAction != null)
+            if (selecteditem != null && this.onRosterItemAction != null)
             {
                 RosterControlEventArgs args = new RosterControlEventArgs("chat", (Jid)selecteditem.Jid, selecteditem.Presence, "");
                 args.Name = selecteditem.Name;
@@ -500,7 +500,7 @@ namespace agsxmppWpfUi.roster
         {
             MyRosterItem selecteditem = (MyRosterItem)tvMain.SelectedItem;
 
-            if (this.onRosterItemAction != null)
+            if (selecteditem != null && this.onRosterItemAction != null)
             {
                 // Unlike chat and history, send file does not fill Name.
                 RosterControlEventArgs args = new RosterControlEventArgs("sendfile", (Jid)selecteditem.Jid , selecteditem.Presence, "");
@@ -511,7 +511,7 @@ namespace agsxmppWpfUi.roster
         private void ctxMenu_history_Click(object sender, RoutedEventArgs e)
         {
             MyRosterItem selecteditem = (MyRosterItem)tvMain.SelectedItem;
-            if (this.onRosterItemAction != null)
+            if (selecteditem != null && this.onRosterItemAction != null)
             {
                 RosterControlEventArgs args = new RosterControlEventArgs("historychat", (Jid)selecteditem.Jid, selecteditem.Presence, "");
                 args.Name = selecteditem.Name;
@@ -524,7 +524,7 @@ namespace agsxmppWpfUi.roster
         {
             MyRosterItem selecteditem = (MyRosterItem)tvMain.SelectedItem;
 
-            if (this.onRosterItemAction != null)
+            if (selecteditem != null && this.onRosterItemAction != null)
             {
                 RosterControlEventArgs args = new RosterControlEventArgs("renameitem", (Jid)selecteditem.Jid, selecteditem.Presence, "");
                 args.Name = selecteditem.Name;
@@ -538,7 +538,7 @@ namespace agsxmppWpfUi.roster
         {
             MyRosterItem selecteditem = (MyRosterItem)tvMain.SelectedItem;
 
-            if (this.onRosterItemAction != null)
+            if (selecteditem != null && this.onRosterItemAction != null)
             {
                 RosterControlEventArgs args = new RosterControlEventArgs("deleteitem", (Jid)selecteditem.Jid, selecteditem.Presence, "");
                 args.Name = selecteditem.Name;
