@@ -1,10 +1,11 @@
 // Stand-in for the PBX's live event socket (006), not the real one: ws://127.0.0.1:80/events/<3 digits>/<8 letters>/
-// websocket, a small RFC 6455 server over TcpListener. Inside it SockJS frames ("o" on open, then one a["<message>"]
-// per message) carry WAMP v1 multiplexed by service: "sub,<service>" is answered with WELCOME, "msg,<service>,[2,uuid,
-// "api:<method>",args...]" with CALLRESULT or CALLERROR by uuid. Calls act on the in-memory PBX, whose "channels"
-// table holds the live calls (their variables in "channelvars"); every change to channels, presence, queues or agents
-// goes out as an EVENT on operatorpanel to each signed-in subscriber. A call placed by the dialer (a new outbound cdr)
-// rings the number from the user's extension (an extension's name is its accountcode) and is answered a moment later.
+// websocket, a small RFC 6455 server over TcpListener. Inside it SockJS frames ("o" on open, then a["<message>",...],
+// where what a call gives rise to for its caller, its events and then its result, goes in one frame) carry WAMP v1
+// multiplexed by service: "sub,<service>" is answered with WELCOME, "msg,<service>,[2,uuid,"api:<method>",args...]"
+// with CALLRESULT or CALLERROR by uuid. Calls act on the in-memory PBX, whose "channels" table holds the live calls
+// (their variables in "channelvars"); every change to channels, presence, queues or agents goes out as an EVENT on
+// operatorpanel to each signed-in subscriber. A call placed by the dialer (a new outbound cdr) rings the number from
+// the user's extension (an extension's name is its accountcode) and is answered a moment later.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -103,6 +104,7 @@ namespace PbxStandIn
                 JArray call = JArray.Parse(parts[2]);
                 string uuid = (string)call[1], proc = (string)call[2];
                 JArray reply;
+                s.Hold();
                 try
                 {
                     reply = new JArray(3, uuid, Call(s, parts[1], proc.Substring(proc.IndexOf(':') + 1), call.Skip(3).Select(Pbx.Text).ToList()));
@@ -112,6 +114,7 @@ namespace PbxStandIn
                     reply = new JArray(4, uuid, proc + "#error", ex.Message);
                 }
                 s.Send(parts[1], reply);
+                s.Release();
             }
         }
 
@@ -299,6 +302,7 @@ namespace PbxStandIn
             public readonly HashSet<string> Services = new HashSet<string>();
             public JObject User;
             public string Account;
+            private JArray held;
 
             public Session(TcpClient client)
             {
@@ -306,10 +310,32 @@ namespace PbxStandIn
                 Stream = client.GetStream();
             }
 
-            // One SockJS frame a["msg,<service>,<payload>"].
+            // One SockJS frame a["msg,<service>,<payload>"], or, between Hold and Release, one more message of the frame
+            // that Release sends.
             public void Send(string service, JArray payload)
             {
-                Write(1, Encoding.UTF8.GetBytes("a" + new JArray("msg," + service + "," + payload.ToString(Formatting.None)).ToString(Formatting.None)));
+                lock (this)
+                {
+                    JArray messages = held ?? new JArray();
+                    messages.Add("msg," + service + "," + payload.ToString(Formatting.None));
+                    if (held == null)
+                        Write(1, Encoding.UTF8.GetBytes("a" + messages.ToString(Formatting.None)));
+                }
+            }
+
+            public void Hold()
+            {
+                lock (this)
+                    held = new JArray();
+            }
+
+            public void Release()
+            {
+                lock (this)
+                {
+                    Write(1, Encoding.UTF8.GetBytes("a" + held.ToString(Formatting.None)));
+                    held = null;
+                }
             }
 
             public void Write(int opcode, byte[] data)

@@ -517,6 +517,7 @@ namespace BackEnd.Tests
                 alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
                 bob.Expect("held 202");
                 Assert.Equal("HELD", Assert.Single(alice.Socket.userActiveCalls, c => c.Uuid == alice.Expect("held 202").Uuid).State);
+                alice.Expect("result hold_toggle");
                 alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
                 alice.Expect("resumed 202");
                 bob.Socket.HangupCall(call.Uuid, call.Node_name);

@@ -289,7 +289,7 @@ namespace ixriRia
 
             // With no numbers, the phone fields are left out of the contact object entirely, so
             // the empty strings above are never spliced in as values.
-            if (vsnumbers.Count == 0)
+            if (entries == 0)
                 contactvar = "{\"dn\":" + JsonText(contact.Dn) + ",\"givenName\":" + JsonText(contact.GivenName) + ",\"initials\":" + JsonText(contact.Initials) + ",\"sn\":" + JsonText(contact.Sn) + ",\"o\":" + JsonText(contact.O) + ",\"title\":" + JsonText(contact.Title) + ",\"description\":" + JsonText(contact.Description) + ",\"street\":" + JsonText(contact.Street) + ",\"l\":" + JsonText(contact.L) + ",\"postalCode\":" + JsonText(contact.PostalCode) + ",\"st\":" + JsonText(contact.St) + ",\"co\":" + JsonText(contact.Co) + ",\"labeledURI\":" + JsonText(contact.LabeledURI) + ",\"mail\":[" + email + "]}";
 
             parameters.Add("contact", contactvar);

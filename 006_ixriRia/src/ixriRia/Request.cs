@@ -76,8 +76,8 @@ namespace ixriRia
         }
 
         /// <summary>
-        /// Posts a raw JSON body. Unlike CallWebMethod, the response and reader here are never
-        /// closed.
+        /// Posts a raw JSON body. As in CallWebMethod, the reader, stream and response are closed
+        /// once the reply is read.
         /// </summary>
         public static string CallWebMethodJsonData(string url, string json)
         {
@@ -99,6 +99,10 @@ namespace ixriRia
                 Stream postStream = response.GetResponseStream();
                 StreamReader reader = new StreamReader(postStream);
                 string responseFromServer = reader.ReadToEnd();
+
+                reader.Close();
+                postStream.Close();
+                response.Close();
 
                 return responseFromServer;
             }

@@ -170,7 +170,9 @@ namespace ixriRia
         {
             string x = e.Message;
             x = x.Substring(1);
-            ParseMessage(x);
+            // One frame may carry several messages: each is parsed on its own.
+            foreach (JToken message in (x == "" ? new JArray() : JsonConvert.DeserializeObject<JArray>(x)))
+                ParseMessage(new JArray(message).ToString());
         }
 
         private void websocket_DataReceived(object sender, WebSocket4Net.DataReceivedEventArgs e)
