@@ -172,7 +172,7 @@ namespace ixriRia
             x = x.Substring(1);
             // One frame may carry several messages: each is parsed on its own.
             foreach (JToken message in (x == "" ? new JArray() : JsonConvert.DeserializeObject<JArray>(x)))
-                ParseMessage(new JArray(message).ToString());
+                ParseMessage(new JArray(message).ToString(Formatting.None));
         }
 
         private void websocket_DataReceived(object sender, WebSocket4Net.DataReceivedEventArgs e)
