@@ -516,8 +516,9 @@ namespace BackEnd.Tests
                 Assert.Equal("ACTIVE", Assert.Single(alice.Socket.userActiveCalls).State);
                 alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
                 bob.Expect("held 202");
-                Assert.Equal("HELD", Assert.Single(alice.Socket.userActiveCalls, c => c.Uuid == alice.Expect("held 202").Uuid).State);
+                Channel held = alice.Expect("held 202");
                 alice.Expect("result hold_toggle");
+                Assert.Equal("HELD", Assert.Single(alice.Socket.userActiveCalls, c => c.Uuid == held.Uuid).State);
                 alice.Socket.HoldResumeCall(call.Uuid, call.Node_name);
                 alice.Expect("resumed 202");
                 bob.Socket.HangupCall(call.Uuid, call.Node_name);
