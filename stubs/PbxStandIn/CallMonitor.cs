@@ -109,6 +109,8 @@ namespace PbxStandIn
                 string s;
                 while ((s = reader.ReadLine()) != null)
                 {
+                    if (!s.EndsWith("</action>", StringComparison.Ordinal))
+                        continue;
                     // Not always well-formed XML (the originate's <variable> holds a bare <sip:...>): read it field by field.
                     Dictionary<string, string> action = new Dictionary<string, string>();
                     foreach (Match m in Regex.Matches(s.Substring(s.IndexOf("<action>", StringComparison.Ordinal) + 8), @"<(\w+)>(.*?)</\1>"))
