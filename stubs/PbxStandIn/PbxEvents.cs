@@ -314,12 +314,13 @@ namespace PbxStandIn
             // that Release sends.
             public void Send(string service, JArray payload)
             {
+                string message = "msg," + service + "," + payload.ToString(Formatting.None);
                 lock (this)
                 {
-                    JArray messages = held ?? new JArray();
-                    messages.Add("msg," + service + "," + payload.ToString(Formatting.None));
-                    if (held == null)
-                        Write(1, Encoding.UTF8.GetBytes("a" + messages.ToString(Formatting.None)));
+                    if (held != null)
+                        held.Add(message);
+                    else
+                        Write(1, Encoding.UTF8.GetBytes("a" + new JArray(message).ToString(Formatting.None)));
                 }
             }
 
